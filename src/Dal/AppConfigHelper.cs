@@ -59,7 +59,7 @@ namespace CyreVik.Dal
             AddelemLast(doc, "AppName", "XS");
             AddelemLast(doc, "Version", "1.0");
             AddelemLast(doc, "WServicekey", "");
-            AddelemLast(doc, "Company", "LaundryName");
+            AddelemLast(doc, "CompanyName", "LaundryName");
             AddelemLast(doc, "DispatchTran", "NadAkBfx");
             AddelemLast(doc, "Department", "Default");
             AddelemLast(doc, "LaundryMainName", "LaundryMainName");

@@ -1,0 +1,22 @@
+namespace InputFun
+{
+    /// <summary>
+    /// 下拉列表项：ID 为值，Name 为显示文本
+    /// </summary>
+    public class ListItem
+    {
+        public string ID { get; set; }
+        public string Name { get; set; }
+
+        public ListItem(string id, string name)
+        {
+            ID = id;
+            Name = name;
+        }
+
+        public override string ToString()
+        {
+            return Name;
+        }
+    }
+}
