@@ -570,6 +570,10 @@ namespace CyreVik.Model
 		/// only matters before it runs.
 		/// </summary>
 		public static string[] lstMode = new string[3];
+        /// <summary>
+        /// 字符串表：[控件名] -> 显示文本（UserDal.setCaption 读取）
+        /// </summary>
+        public static System.Collections.Generic.Dictionary<string, string> dicString = new System.Collections.Generic.Dictionary<string, string>();
         public static string sTaskPrintPreview_SimpleReportName = string.Empty;
 		public static string sInputTaskNo = string.Empty;
 		public static string sClientTitle = string.Empty;

@@ -3,7 +3,7 @@ namespace CyreVik.TransServiceRef {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="TransServiceRef.TransWebServiceSoap")]
-    public interface TransWebServiceSoap {
+    public partial interface TransWebServiceSoap {
         
         // CODEGEN: 按照 Wrapped (默认) 格式生成对同名 XmlRoot 元素的已标记请求
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UploadTaskPicInfo", ReplyAction="*")]
