@@ -8,7 +8,7 @@ using InputFun;
 using System.Drawing;
 using System.Threading;
 using CyreVik.Dal;
-using ReceiveFrm;
+using static CyreVik.ReceiveFrm;
 using CyreVik.Common;
 using CyreVik.TransServiceRef;
 using Newtonsoft.Json;

@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 using InputFun;
 using CyreVik.Model;
 using CyreVik.TransServiceRef;
-using ReceiveFrm;
+using static CyreVik.ReceiveFrm;
 namespace CyreVik
 {
     public partial class SendModeSubFrm : Form
