@@ -162,9 +162,9 @@ namespace CyreVik
                 foreach (ReceiveFrm.CraftInfo c in craftList)
                 {
                     DataRow dr = dtCraftList.NewRow();
-                    dr["craftCode"] = c.CraftCode;
-                    dr["CraftStyle"] = c.CraftStyle;
-                    dr["craftLevel"] = c.CraftLevel;
+                    dr["craftCode"] = c.a;
+                    dr["CraftStyle"] = c.b;
+                    dr["craftLevel"] = c.c;
                     dtCraftList.Rows.Add(dr);
 
                 }

@@ -9,10 +9,7 @@ using System.IO;
 using System.Xml;
 using System.Net;
 using Newtonsoft.Json;
-using AxWMPLib;
 using CyreVik.Model;
-using CyreVik.Model.UserInfo;
-using CyreVik.LoginServiceRef;
 using System.Drawing;
 
 namespace CyreVik

@@ -256,7 +256,7 @@ namespace CyreVik
 
         private void clientName_Click(object sender, EventArgs e)
         {
-            SelectClient sc = new SelectClient(clientGuid, clientName.Text);
+            SelectClientMultiple sc = new SelectClientMultiple(clientGuid, clientName.Text);
             sc.TopMost = true;
             if (sc.ShowDialog() == DialogResult.OK)
             {

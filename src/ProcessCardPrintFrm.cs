@@ -14,7 +14,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CyreVik.Model;
-using CyreVik.SboServiceRef;
 
 namespace CyreVik
 {

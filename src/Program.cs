@@ -14,8 +14,6 @@ using System.Security.AccessControl;
 using System.Security.Principal;
 using System.Management;
 using System.Runtime.InteropServices;
-using CyreVik.ServiceRef;
-using CyreVik.ValidateRef;
 using CyreVik.TransServiceRef;
 using CyreVik.Model;
 using CyreVik.Dal;
@@ -35,7 +33,7 @@ namespace CyreVik
         [STAThread]
         static void Main()
         {
-            SetAccess("Users", Application.StartupPath);
+            try { SetAccess("Users", Application.StartupPath); } catch (PlatformNotSupportedException) { }
             try
             {
                 string sFileName = System.AppDomain.CurrentDomain.BaseDirectory + "\\Chinese.frl";
@@ -63,7 +61,7 @@ namespace CyreVik
                 sComputerInfo = sComputerInfo.Replace("\x06\x18", "");
                 UserLoginInfo.CurrentUserInfo.CurrentComputer = sComputerInfo;
 
-                PermissionManager.AddSecurityControll2Folder(AppDomain.CurrentDomain.BaseDirectory);
+                try { PermissionManager.AddSecurityControll2Folder(AppDomain.CurrentDomain.BaseDirectory); } catch (PlatformNotSupportedException) { }
 
                 string sAppName = "CyreVik.exe.config";
                 string xmlpath = AppDomain.CurrentDomain.BaseDirectory + sAppName;

@@ -9,7 +9,6 @@ using System.Drawing;
 using System.Threading;
 using CyreVik.Dal;
 using static CyreVik.ReceiveFrm;
-using CyreVik.Common;
 using CyreVik.TransServiceRef;
 using Newtonsoft.Json;
 using System.Data;

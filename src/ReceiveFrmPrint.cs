@@ -398,6 +398,7 @@ namespace CyreVik
                         if (string.IsNullOrEmpty(execTime) || execTime == "0")
                         {
                             this.Close();
+                            return;
                         }
                         
                     }

@@ -1,4 +1,3 @@
-using JWTools;
 using Newtonsoft.Json;
 using System;
 using System.Linq;
@@ -6,9 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data;
 using CyreVik.TransServiceRef;
-using ReportViewerHelp;
 using CyreVik.Model;
-using FastReport;
 namespace CyreVik
 {
     public partial class SelectColor : Form

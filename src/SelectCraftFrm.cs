@@ -972,7 +972,7 @@ namespace CyreVik
                 }
                 if (iflag1 == 1)
                 {
-                    _listCraftCode.Remove(item);
+                    _listCraftCode.RemoveAll(p => p.CraftCode == item.CraftCode);
                 }
 
                 foreach (ListViewItem item1 in listView1.Items)
@@ -1103,7 +1103,7 @@ namespace CyreVik
                 }
                 if (iflag1 == 1)
                 {
-                    _listCraftCode.Remove(item);
+                    _listCraftCode.RemoveAll(p => p.CraftCode == item.CraftCode);
                 }
 
                 foreach (ListViewItem item1 in listView1.Items)
@@ -1147,14 +1147,14 @@ namespace CyreVik
         /// <summary>
         /// Sends the list order to the service and to the opener after the user confirms. iflag
         /// picks the opener: 0 is ReceiveFrm, 1 is SendModeSubFrm, 2 is BatchMakeFrm and 3 is
-        /// SendFrm. Each is found by name in OpenForms, and only SendModeSubFrm is checked for null
-        /// and receives no first flag.
+        /// SendFrm (when open: SettlementFrm1 also edits a task's crafts with 3). Each is found by
+        /// name in OpenForms; SendModeSubFrm receives no first flag.
         /// </summary>
         private void Button1_Click(object sender, EventArgs e)
         {
             MessageBoxButtons messButton = MessageBoxButtons.OKCancel;
-            DialogResult dr = MessageBox.Show(AppString.sSumbitTip, AppString.sSumbitTitle, messButton);
-            if (dr == DialogResult.OK)
+            DialogResult dr2 = MessageBox.Show(AppString.sSumbitTip, AppString.sSumbitTitle, messButton);
+            if (dr2 == DialogResult.OK)
             {
                 int i = 0;
                 if (ckbFirstFlag.Checked)
@@ -1195,7 +1195,7 @@ namespace CyreVik
                         objfrm.FrmSignFlag = ssignflagstr;
                         objfrm.FrmFirstFlag = i;
                     }
-                    if (iflag == 3)
+                    if (iflag == 3 && Application.OpenForms["SendFrm"] != null)
                     {
                         SendFrm objfrm = ((SendFrm)(System.Windows.Forms.Application.OpenForms["SendFrm"]));
                         objfrm.FrmCraftStyle = "";
@@ -1321,7 +1321,7 @@ namespace CyreVik
                             objfrm.FrmSignFlag = ssignflagstr;
                             objfrm.FrmFirstFlag = i;
                         }
-                        if (iflag == 3)
+                        if (iflag == 3 && Application.OpenForms["SendFrm"] != null)
                         {
                             SendFrm objfrm = ((SendFrm)(System.Windows.Forms.Application.OpenForms["SendFrm"]));
                             objfrm.FrmCraftStyle = string.Join("-->", strlist.ToArray());

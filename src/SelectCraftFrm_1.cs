@@ -6,10 +6,8 @@ using System.Data;
 using System.Drawing;
 using System.Collections;
 using CyreVik.TransServiceRef;
-using ReportViewerHelp;
 using CyreVik.Model;
 using System.Security.Cryptography;
-using FastReport;
 
 namespace CyreVik
 {

@@ -355,11 +355,11 @@ namespace CyreVik
                     !string.IsNullOrEmpty(UserLoginInfo.CurrentUserInfo.NotCanTime))
                 {
                     sExecTime = CommonFun.HolidayByDate(UserLoginInfo.CurrentUserInfo.NotCanDate, UserLoginInfo.CurrentUserInfo.NotCanTime, sExecTime);
-                    // An empty or "0" result from HolidayByDate closes the dialog. Execution still
-                    // continues into the rendering below.
+                    // An empty or "0" result from HolidayByDate closes the dialog.
                     if (string.IsNullOrEmpty(sExecTime) || sExecTime == "0")
                     {
                         this.Close();
+                        return;
                     }
                 }
 

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using static CyreVik.CreateMannager.StockManager;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using CyreVik.Model;
@@ -14,7 +13,6 @@ using InputFun;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Net.Sockets;
-using CyreVik.ReceiveHelp;
 using static CyreVik.ReceiveFrm;
 using System.Threading;
 using Microsoft.Reporting.WinForms;
@@ -833,7 +831,7 @@ namespace CyreVik
         {
             string sGuid = lblClientGuid.Text;
             string sUniqueName = cbxClientName.Text;
-            SelectClient frm = new SelectClient(sGuid, sUniqueName);
+            SelectClientMultiple frm = new SelectClientMultiple(sGuid, sUniqueName);
             frm.TopMost = true;
             if (frm.ShowDialog() == DialogResult.OK)
             {
@@ -974,7 +972,7 @@ namespace CyreVik
                                     {
                                         listTask.Add(sTmpTaskNo);
                                         dataGridView2.Rows[i].Cells[10].Value = dPrice;
-                                        dataGridView2.Rows[i].Cells[11].Value = dAmount;
+                                        dataGridView2.Rows[i].Cells[11].Value = dPrice * int.Parse(dataGridView2.Rows[i].Cells[8].Value.ToString());
                                     }
                                     else
                                     {
@@ -982,7 +980,7 @@ namespace CyreVik
                                         {
                                             listTask.Add(sTmpTaskNo);
                                             dataGridView2.Rows[i].Cells[10].Value = dPrice;
-                                            dataGridView2.Rows[i].Cells[11].Value = dAmount;
+                                            dataGridView2.Rows[i].Cells[11].Value = dPrice * int.Parse(dataGridView2.Rows[i].Cells[8].Value.ToString());
                                         }
                                     }
                                 }
@@ -1035,7 +1033,11 @@ namespace CyreVik
             }
             SelectCraftFrm frm3 = new SelectCraftFrm(sTaskNo, UserLoginInfo.CurrentUserInfo.DtAllCraftList,
                listObj, 3, "", iDynamicFlag,sClientGuid,sClientNo);
+            // SelectCraftFrm (iFlag 3) writes its choice back to the open SendFrm.
+            SendFrm sendFrm = new SendFrm { Opacity = 0, ShowInTaskbar = false };
+            sendFrm.Show();
             frm3.ShowDialog(this);
+            sendFrm.Close();
         }
 
         /// <summary>

@@ -349,8 +349,7 @@ namespace CyreVik
                     {
                         DataGridViewCell selectedCell = dataGridView1.SelectedCells[i];
                         int index = selectedCell.ColumnIndex;
-                        // Summing stops at the first selected cell outside columns 2 to 7, so only
-                        // the cells read before it are added.
+                        // Selected cells outside columns 2 to 7 are skipped.
                         if (index > 1 && index < 8)
                         {
                             decimal decSelected = 0;
@@ -366,7 +365,7 @@ namespace CyreVik
                                 return;
                             }
                         }
-                        else { break; }
+                        else { continue; }
                     }
                     // A total of zero or less is not shown.
                     if (decTotal > 0)

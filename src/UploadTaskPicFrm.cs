@@ -577,9 +577,9 @@ namespace CyreVik
                         {
                             if (!string.IsNullOrEmpty(aliasname))
                             {
-                                string canUP = transClient.UploadTaskPicInfo(UserLoginInfo.CurrentUserInfo.EncryptStr, sValue, aliasname);
+                                string canUP2 = transClient.UploadTaskPicInfo(UserLoginInfo.CurrentUserInfo.EncryptStr, sValue, aliasname);
                                 //返回1上传成功,0超数量，-1出错
-                                if (canUP == "1")
+                                if (canUP2 == "1")
                                 {
                                     // The local file is copied into the cache under the alias name
                                     // and a thumbnail is made at scale dp (0.2). This lets the new

@@ -249,6 +249,7 @@ namespace CyreVik.TransServiceRef {
     [DataContract(Namespace="http://tempuri.org/")]
     public partial class GetMobilePrintListRequestBody {
         [DataMember(EmitDefaultValue=false, Order=0)] public string sInputKey;
+        [DataMember(EmitDefaultValue=false, Order=1)] public string sKeyWord;
     }
 
     [DataContract(Namespace="http://tempuri.org/")]
@@ -269,6 +270,7 @@ namespace CyreVik.TransServiceRef {
     [DataContract(Namespace="http://tempuri.org/")]
     public partial class QuickPrintSendListRequestBody {
         [DataMember(EmitDefaultValue=false, Order=0)] public string sInputKey;
+        [DataMember(EmitDefaultValue=false, Order=1)] public string sKeyWord;
     }
 
     [DataContract(Namespace="http://tempuri.org/")]
@@ -453,6 +455,9 @@ namespace CyreVik.TransServiceRef {
     [DataContract(Namespace="http://tempuri.org/")]
     public partial class AddFactoryRequestBody {
         [DataMember(EmitDefaultValue=false, Order=0)] public string sInputKey;
+        [DataMember(EmitDefaultValue=false, Order=1)] public string sFactoryName;
+        [DataMember(EmitDefaultValue=false, Order=2)] public string sClientGuid;
+        [DataMember(EmitDefaultValue=false, Order=3)] public string sClientName;
     }
 
     [DataContract(Namespace="http://tempuri.org/")]
@@ -1159,6 +1164,7 @@ namespace CyreVik.TransServiceRef {
     [DataContract(Namespace="http://tempuri.org/")]
     public partial class EditFirstCodeDataRequestBody {
         [DataMember(EmitDefaultValue=false, Order=0)] public string sInputKey;
+        [DataMember(EmitDefaultValue=false, Order=1)] public string sJson;
     }
 
     [DataContract(Namespace="http://tempuri.org/")]
@@ -2213,6 +2219,7 @@ namespace CyreVik.TransServiceRef {
     [DataContract(Namespace="http://tempuri.org/")]
     public partial class SdqSetTitleRequestBody {
         [DataMember(EmitDefaultValue=false, Order=0)] public string sInputKey;
+        [DataMember(EmitDefaultValue=false, Order=1)] public string sTitle;
     }
 
     [DataContract(Namespace="http://tempuri.org/")]
@@ -2464,6 +2471,7 @@ namespace CyreVik.TransServiceRef {
     [DataContract(Namespace="http://tempuri.org/")]
     public partial class GetCraftStylebyClientRequestBody {
         [DataMember(EmitDefaultValue=false, Order=0)] public string sInputKey;
+        [DataMember(EmitDefaultValue=false, Order=1)] public string sClientGuid;
     }
 
     [DataContract(Namespace="http://tempuri.org/")]
@@ -2504,6 +2512,9 @@ namespace CyreVik.TransServiceRef {
     [DataContract(Namespace="http://tempuri.org/")]
     public partial class GetStatementListPrint2RequestBody {
         [DataMember(EmitDefaultValue=false, Order=0)] public string sInputKey;
+        [DataMember(EmitDefaultValue=false, Order=1)] public string sClientGuid;
+        [DataMember(EmitDefaultValue=false, Order=2)] public string dt1;
+        [DataMember(EmitDefaultValue=false, Order=3)] public string dt2;
     }
 
     [DataContract(Namespace="http://tempuri.org/")]
@@ -3096,6 +3107,7 @@ namespace CyreVik.TransServiceRef {
     [DataContract(Namespace="http://tempuri.org/")]
     public partial class GetStocksRequestBody {
         [DataMember(EmitDefaultValue=false, Order=0)] public string sInputKey;
+        [DataMember(EmitDefaultValue=false, Order=1)] public string sKeyWord;
     }
 
     [DataContract(Namespace="http://tempuri.org/")]
@@ -3116,6 +3128,7 @@ namespace CyreVik.TransServiceRef {
     [DataContract(Namespace="http://tempuri.org/")]
     public partial class GetDeliverySoonRequestBody {
         [DataMember(EmitDefaultValue=false, Order=0)] public string sInputKey;
+        [DataMember(EmitDefaultValue=false, Order=1)] public string sKeyWord;
     }
 
     [DataContract(Namespace="http://tempuri.org/")]
@@ -3319,6 +3332,8 @@ namespace CyreVik.TransServiceRef {
     [DataContract(Namespace="http://tempuri.org/")]
     public partial class TaskSendDataRequestBody {
         [DataMember(EmitDefaultValue=false, Order=0)] public string sInputKey;
+        [DataMember(EmitDefaultValue=false, Order=1)] public string taskInfo;
+        [DataMember(EmitDefaultValue=false, Order=2)] public string uploadCraft;
     }
 
     [DataContract(Namespace="http://tempuri.org/")]
@@ -4167,13 +4182,13 @@ namespace CyreVik.TransServiceRef {
         }
 
         GetMobilePrintListResponse TransWebServiceSoap.GetMobilePrintList(GetMobilePrintListRequest request) { return base.Channel.GetMobilePrintList(request); }
-        public string GetMobilePrintList(string sInputKey) {
-            return ((TransWebServiceSoap)this).GetMobilePrintList(new GetMobilePrintListRequest { Body = new GetMobilePrintListRequestBody { sInputKey = sInputKey } }).Body.GetMobilePrintListResult;
+        public string GetMobilePrintList(string sInputKey, string sKeyWord) {
+            return ((TransWebServiceSoap)this).GetMobilePrintList(new GetMobilePrintListRequest { Body = new GetMobilePrintListRequestBody { sInputKey = sInputKey, sKeyWord = sKeyWord } }).Body.GetMobilePrintListResult;
         }
 
         QuickPrintSendListResponse TransWebServiceSoap.QuickPrintSendList(QuickPrintSendListRequest request) { return base.Channel.QuickPrintSendList(request); }
-        public string QuickPrintSendList(string sInputKey) {
-            return ((TransWebServiceSoap)this).QuickPrintSendList(new QuickPrintSendListRequest { Body = new QuickPrintSendListRequestBody { sInputKey = sInputKey } }).Body.QuickPrintSendListResult;
+        public string QuickPrintSendList(string sInputKey, string sKeyWord) {
+            return ((TransWebServiceSoap)this).QuickPrintSendList(new QuickPrintSendListRequest { Body = new QuickPrintSendListRequestBody { sInputKey = sInputKey, sKeyWord = sKeyWord } }).Body.QuickPrintSendListResult;
         }
 
         SetPrintSendFlagResponse TransWebServiceSoap.SetPrintSendFlag(SetPrintSendFlagRequest request) { return base.Channel.SetPrintSendFlag(request); }
@@ -4222,8 +4237,8 @@ namespace CyreVik.TransServiceRef {
         }
 
         AddFactoryResponse TransWebServiceSoap.AddFactory(AddFactoryRequest request) { return base.Channel.AddFactory(request); }
-        public string AddFactory(string sInputKey) {
-            return ((TransWebServiceSoap)this).AddFactory(new AddFactoryRequest { Body = new AddFactoryRequestBody { sInputKey = sInputKey } }).Body.AddFactoryResult;
+        public string AddFactory(string sInputKey, string sFactoryName, string sClientGuid, string sClientName) {
+            return ((TransWebServiceSoap)this).AddFactory(new AddFactoryRequest { Body = new AddFactoryRequestBody { sInputKey = sInputKey, sFactoryName = sFactoryName, sClientGuid = sClientGuid, sClientName = sClientName } }).Body.AddFactoryResult;
         }
 
         AddDriverResponse TransWebServiceSoap.AddDriver(AddDriverRequest request) { return base.Channel.AddDriver(request); }
@@ -4402,8 +4417,8 @@ namespace CyreVik.TransServiceRef {
         }
 
         EditFirstCodeDataResponse TransWebServiceSoap.EditFirstCodeData(EditFirstCodeDataRequest request) { return base.Channel.EditFirstCodeData(request); }
-        public string EditFirstCodeData(string sInputKey) {
-            return ((TransWebServiceSoap)this).EditFirstCodeData(new EditFirstCodeDataRequest { Body = new EditFirstCodeDataRequestBody { sInputKey = sInputKey } }).Body.EditFirstCodeDataResult;
+        public string EditFirstCodeData(string sInputKey, string sJson) {
+            return ((TransWebServiceSoap)this).EditFirstCodeData(new EditFirstCodeDataRequest { Body = new EditFirstCodeDataRequestBody { sInputKey = sInputKey, sJson = sJson } }).Body.EditFirstCodeDataResult;
         }
 
         EditClientDataResponse TransWebServiceSoap.EditClientData(EditClientDataRequest request) { return base.Channel.EditClientData(request); }
@@ -4682,8 +4697,8 @@ namespace CyreVik.TransServiceRef {
         }
 
         SdqSetTitleResponse TransWebServiceSoap.SdqSetTitle(SdqSetTitleRequest request) { return base.Channel.SdqSetTitle(request); }
-        public string SdqSetTitle(string sInputKey) {
-            return ((TransWebServiceSoap)this).SdqSetTitle(new SdqSetTitleRequest { Body = new SdqSetTitleRequestBody { sInputKey = sInputKey } }).Body.SdqSetTitleResult;
+        public string SdqSetTitle(string sInputKey, string sTitle) {
+            return ((TransWebServiceSoap)this).SdqSetTitle(new SdqSetTitleRequest { Body = new SdqSetTitleRequestBody { sInputKey = sInputKey, sTitle = sTitle } }).Body.SdqSetTitleResult;
         }
 
         DelColorDataResponse TransWebServiceSoap.DelColorData(DelColorDataRequest request) { return base.Channel.DelColorData(request); }
@@ -4747,8 +4762,8 @@ namespace CyreVik.TransServiceRef {
         }
 
         GetCraftStylebyClientResponse TransWebServiceSoap.GetCraftStylebyClient(GetCraftStylebyClientRequest request) { return base.Channel.GetCraftStylebyClient(request); }
-        public string GetCraftStylebyClient(string sInputKey) {
-            return ((TransWebServiceSoap)this).GetCraftStylebyClient(new GetCraftStylebyClientRequest { Body = new GetCraftStylebyClientRequestBody { sInputKey = sInputKey } }).Body.GetCraftStylebyClientResult;
+        public string GetCraftStylebyClient(string sInputKey, string sClientGuid) {
+            return ((TransWebServiceSoap)this).GetCraftStylebyClient(new GetCraftStylebyClientRequest { Body = new GetCraftStylebyClientRequestBody { sInputKey = sInputKey, sClientGuid = sClientGuid } }).Body.GetCraftStylebyClientResult;
         }
 
         UpdatePricebyTaskNoListResponse TransWebServiceSoap.UpdatePricebyTaskNoList(UpdatePricebyTaskNoListRequest request) { return base.Channel.UpdatePricebyTaskNoList(request); }
@@ -4757,8 +4772,8 @@ namespace CyreVik.TransServiceRef {
         }
 
         GetStatementListPrint2Response TransWebServiceSoap.GetStatementListPrint2(GetStatementListPrint2Request request) { return base.Channel.GetStatementListPrint2(request); }
-        public string GetStatementListPrint2(string sInputKey) {
-            return ((TransWebServiceSoap)this).GetStatementListPrint2(new GetStatementListPrint2Request { Body = new GetStatementListPrint2RequestBody { sInputKey = sInputKey } }).Body.GetStatementListPrint2Result;
+        public string GetStatementListPrint2(string sInputKey, string sClientGuid, string dt1, string dt2) {
+            return ((TransWebServiceSoap)this).GetStatementListPrint2(new GetStatementListPrint2Request { Body = new GetStatementListPrint2RequestBody { sInputKey = sInputKey, sClientGuid = sClientGuid, dt1 = dt1, dt2 = dt2 } }).Body.GetStatementListPrint2Result;
         }
 
         UpdateWgtPerResponse TransWebServiceSoap.UpdateWgtPer(UpdateWgtPerRequest request) { return base.Channel.UpdateWgtPer(request); }
@@ -4907,13 +4922,13 @@ namespace CyreVik.TransServiceRef {
         }
 
         GetStocksResponse TransWebServiceSoap.GetStocks(GetStocksRequest request) { return base.Channel.GetStocks(request); }
-        public string GetStocks(string sInputKey) {
-            return ((TransWebServiceSoap)this).GetStocks(new GetStocksRequest { Body = new GetStocksRequestBody { sInputKey = sInputKey } }).Body.GetStocksResult;
+        public string GetStocks(string sInputKey, string sKeyWord) {
+            return ((TransWebServiceSoap)this).GetStocks(new GetStocksRequest { Body = new GetStocksRequestBody { sInputKey = sInputKey, sKeyWord = sKeyWord } }).Body.GetStocksResult;
         }
 
         GetDeliverySoonResponse TransWebServiceSoap.GetDeliverySoon(GetDeliverySoonRequest request) { return base.Channel.GetDeliverySoon(request); }
-        public string GetDeliverySoon(string sInputKey) {
-            return ((TransWebServiceSoap)this).GetDeliverySoon(new GetDeliverySoonRequest { Body = new GetDeliverySoonRequestBody { sInputKey = sInputKey } }).Body.GetDeliverySoonResult;
+        public string GetDeliverySoon(string sInputKey, string sKeyWord) {
+            return ((TransWebServiceSoap)this).GetDeliverySoon(new GetDeliverySoonRequest { Body = new GetDeliverySoonRequestBody { sInputKey = sInputKey, sKeyWord = sKeyWord } }).Body.GetDeliverySoonResult;
         }
 
         DelPrintListResponse TransWebServiceSoap.DelPrintList(DelPrintListRequest request) { return base.Channel.DelPrintList(request); }
@@ -4962,8 +4977,8 @@ namespace CyreVik.TransServiceRef {
         }
 
         TaskSendDataResponse TransWebServiceSoap.TaskSendData(TaskSendDataRequest request) { return base.Channel.TaskSendData(request); }
-        public string TaskSendData(string sInputKey) {
-            return ((TransWebServiceSoap)this).TaskSendData(new TaskSendDataRequest { Body = new TaskSendDataRequestBody { sInputKey = sInputKey } }).Body.TaskSendDataResult;
+        public string TaskSendData(string sInputKey, string taskInfo, string uploadCraft) {
+            return ((TransWebServiceSoap)this).TaskSendData(new TaskSendDataRequest { Body = new TaskSendDataRequestBody { sInputKey = sInputKey, taskInfo = taskInfo, uploadCraft = uploadCraft } }).Body.TaskSendDataResult;
         }
 
         MakeCraftResponse TransWebServiceSoap.MakeCraft(MakeCraftRequest request) { return base.Channel.MakeCraft(request); }

@@ -1,0 +1,36 @@
+namespace CyreVik
+{
+    partial class SdqPriceFrm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.dataGridView1.Name = "dataGridView1";
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.SuspendLayout();
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView1.ReadOnly = true;
+            this.ClientSize = new System.Drawing.Size(640, 400);
+            this.Controls.Add(this.dataGridView1);
+            this.Name = "SdqPriceFrm";
+            this.Text = "Utility Prices";
+            this.Load += new System.EventHandler(this.SdqPriceFrm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.DataGridView dataGridView1;
+    }
+}

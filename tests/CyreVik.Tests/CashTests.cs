@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CyreVik.Model;
+using Xunit;
+
+namespace CyreVik.Tests
+{
+    [Collection("server")]
+    public class CashTests
+    {
+        readonly ServerFixture server;
+
+        public CashTests(ServerFixture server)
+        {
+            this.server = server;
+            Session.Start();
+        }
+
+        static T Find<T>(Form f, string name) where T : Control
+        {
+            return (T)f.Controls.Find(name, true)[0];
+        }
+
+        static List<string> Save(CashInputFrm input)
+        {
+            return Dialogs.Run(() => Find<Button>(input, "button1").PerformClick());
+        }
+
+        [Fact]
+        public void A_saved_voucher_is_listed_with_the_sum()
+        {
+            var list = new CashListFrm();
+            list.Show();
+            var input = new CashInputFrm();
+            input.Show();
+            Find<MaskedTextBox>(input, "maskedTextBox1").Text = "0512";
+            Find<TextBox>(input, "textBox00").Text = "电费";
+            Find<TextBox>(input, "textBox02").Text = "12.5";
+            Find<ComboBox>(input, "comboBox03").SelectedIndex = 1;
+
+            Assert.Equal(new[] { AppString.sSaveConfirm, AppString.sSuccess }, Save(input));
+
+            DataRow row = server.Table("cash").Select("CashSummary='电费'").Single();
+            Assert.Equal("05-12|12.5|1|0", row["CashNo"] + "|" + row["Expense"] + "|" + row["CashClass"] + "|" + row["CashState"]);
+            Assert.True(input.IsDisposed);
+            Assert.Contains(((List<CashInfo>)Find<DataGridView>(list, "dataGridView1").DataSource), c => c.CashSummary == "电费" && c.ClassName == "日常开支");
+            Assert.Contains(AppString.sCreditTitle + ": 12.5", Find<Label>(list, "lblSum").Text);
+            list.Dispose();
+        }
+
+        [Fact]
+        public void CashInputFrm_row_checks_refuse_before_anything_is_sent()
+        {
+            int stored = server.Table("cash").Rows.Count;
+            var input = new CashInputFrm();
+            input.Show();
+            Assert.Equal(new[] { AppString.sNoEmptyVoucherNo }, Save(input));
+
+            Find<MaskedTextBox>(input, "maskedTextBox1").Text = "0601";
+            Find<TextBox>(input, "textBox10").Text = "房租";
+            Assert.Equal(new[] { "2" + AppString.sNoEmpty }, Save(input));
+
+            Find<TextBox>(input, "textBox12").Text = "800";
+            Assert.Equal(new[] { "2" + AppString.sSelectPlease }, Save(input));
+
+            Find<ComboBox>(input, "comboBox13").SelectedIndex = 2;
+            Find<TextBox>(input, "textBox20").Text = "收款";
+            Find<TextBox>(input, "textBox21").Text = "100";
+            Assert.Equal(new[] { AppString.sSaveConfirm, AppString.sdebitcreditNoSameTime }, Save(input));
+
+            Assert.Equal(stored, server.Table("cash").Rows.Count);
+            input.Dispose();
+        }
+
+        static void ClickUpdate(SdqFrm sdq, int row)
+        {
+            var grid = Find<DataGridView>(sdq, "dataGridView1");
+            grid.CurrentCell = grid.Rows[row].Cells[9];
+            typeof(SdqFrm).GetMethod("dataGridView1_CellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sdq, new object[] { grid, new DataGridViewCellEventArgs(9, row) });
+        }
+
+        [Fact]
+        public void A_reading_saved_in_SdqFrm_is_listed_again()
+        {
+            var sdq = new SdqFrm();
+            sdq.Show();
+            var grid = Find<DataGridView>(sdq, "dataGridView1");
+            Assert.Equal(0, grid.Rows[0].Cells[1].Value);
+            grid.Rows[0].Cells[2].Value = 1500m;
+            grid.Rows[0].Cells[6].Value = 23000.5m;
+
+            Assert.Equal(new[] { AppString.sSaveConfirm }, Dialogs.Run(() => ClickUpdate(sdq, 0)));
+
+            DataRow row = server.Table("sdq").Select("Water_0=1500").Single();
+            Assert.Equal(23000.5, row["Ac_0"]);
+            var shown = (List<SdqInfo>)grid.DataSource;
+            Assert.Equal(0, shown[0].ID);
+            Assert.Equal(Convert.ToInt32(row["ID"]), shown[1].ID);
+            Assert.Equal(23000.5m, shown[1].Ac_0);
+            sdq.Dispose();
+        }
+
+        [Fact]
+        public void SdqSetTitle_saves_the_six_captions()
+        {
+            var sdq = new SdqFrm();
+            sdq.Show();
+
+            Dialogs.Run(() => Find<Button>(sdq, "btnTitle").PerformClick(), f =>
+            {
+                for (int i = 1; i <= 6; i++)
+                    Find<TextBox>(f, "textBox" + i).Text = "表" + i;
+                Find<Button>(f, "btnOK").PerformClick();
+            });
+
+            Assert.Equal("表1|表2|表3|表4|表5|表6", UserLoginInfo.CurrentUserInfo.SdqTitle);
+            Assert.Equal("表1|表2|表3|表4|表5|表6", server.Table("softconfig").Rows[0]["DirektorMobile"]);
+            Assert.Equal("表4", Find<DataGridView>(sdq, "dataGridView1").Columns[6].HeaderText);
+            sdq.Dispose();
+        }
+    }
+}

@@ -1,0 +1,131 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CyreVik.Model;
+using Xunit;
+
+namespace CyreVik.Tests
+{
+    [Collection("server")]
+    public class ProcessCardTests
+    {
+        readonly ServerFixture server;
+
+        public ProcessCardTests(ServerFixture server)
+        {
+            this.server = server;
+            Session.Start();
+        }
+
+        static T Find<T>(Form f, string name) where T : Control
+        {
+            return (T)f.Controls.Find(name, true)[0];
+        }
+
+        static DataTable Grid(Form f)
+        {
+            return (DataTable)Find<DataGridView>(f, "dataGridView1").DataSource;
+        }
+
+        [Fact]
+        public void A_filled_card_with_client_and_crafts_is_saved_and_shown_in_the_list()
+        {
+            var list = new ProcessCardList();
+            list.Show();
+            var input = new ProcessCardInput();
+            input.Show();
+            Find<ComboBox>(input, "title1").Text = "大货";
+            Find<TextBox>(input, "ybkh").Text = "YB-T1";
+            Find<TextBox>(input, "tbQty").Text = "120";
+
+            var messages = Dialogs.Run(() =>
+            {
+                typeof(ProcessCardInput).GetMethod("clientName_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(input, new object[] { null, EventArgs.Empty });
+                Find<Button>(input, "btnMake").PerformClick();
+                Find<Button>(input, "button1").PerformClick();
+            }, f =>
+            {
+                if (f is SelectClientMultiple)
+                {
+                    var clb = Find<CheckedListBox>(f, "checkedListBox1");
+                    clb.SetItemChecked(clb.Items.Cast<DataRowView>().ToList().FindIndex(r => r["ClientName"].ToString() == "华美制衣"), true);
+                }
+                else
+                {
+                    Find<CheckBox>(f, "1001").Checked = true;
+                    Find<CheckBox>(f, "3001").Checked = true;
+                }
+                Find<Button>(f, "button1").PerformClick();
+            });
+
+            Assert.Equal(new[] { AppString.sSumbitTip, AppString.sSuccess }, messages);
+            DataRow card = server.Table("processcards").Select("ybkh='YB-T1'").Single();
+            Assert.Equal("DD7F32EA-43EB-41D4-903A-9FC6F34D997B", card["clientGuid"]);
+            Assert.Equal("华美制衣", card["clientName"]);
+            Assert.Equal("大货|长裤|牛仔布", card["title1"] + "|" + card["ks"] + "|" + card["bz"]);
+            Assert.Equal("1001+3001|普洗+烘干", card["CraftCodeList"] + "|" + card["CraftNameList"]);
+            Assert.Equal(120L, card["acceptQty"]);
+            Assert.True(input.IsDisposed);
+            DataTable rows = Grid(list);
+            Assert.Contains(card["keyId"], rows.AsEnumerable().Select(r => r["keyId"]));
+            Assert.DoesNotContain(1L, rows.AsEnumerable().Select(r => r["keyId"]));
+            list.Dispose();
+        }
+
+        [Fact]
+        public void Print_writes_a_QR_image_of_the_card_text()
+        {
+            string qr = UserLoginInfo.CurrentUserInfo.FilePath + "5C0F6D2A-8E41-4B7A-9D3E-2F6A1B7C8D90.jpg";
+            File.Delete(qr);
+            var print = new ProcessCardPrintFrm(1);
+
+            print.Show();
+
+            using (var image = new Bitmap(qr))
+            {
+                Assert.Equal("P-5c0f6d2a-8e41-4b7a-9d3e1", new ZXing.BarcodeReader().Decode(image).Text);
+            }
+            print.Dispose();
+        }
+
+        [Fact]
+        public void TypeManage_lists_the_types_and_filters_them()
+        {
+            var tm = new TypeManage();
+            tm.Show();
+            Assert.Equal(server.Table("typeinfo").Rows.Count, Grid(tm).Rows.Count);
+
+            Find<TextBox>(tm, "tbTypeValue").Text = "布种";
+            Find<Button>(tm, "btnSearch").PerformClick();
+
+            Assert.Equal(new[] { "牛仔布", "斜纹布" }, Grid(tm).AsEnumerable().Select(r => r["typeName"].ToString()));
+            tm.Dispose();
+        }
+
+        [Theory]
+        [InlineData("ClientToolStripMenuItem", 0, false, "")]
+        [InlineData("FlowCardInputToolStripMenuItem", 0, true, "")]
+        [InlineData("FlowCardInputToolStripMenuItem", 1, false, "")]
+        [InlineData("FlowCardEditToolStripMenuItem", 1, true, "YB-0301")]
+        public void ProcessCardInput_opens_by_the_rights_in_FunctionList(string functions, int keyId, bool open, string ybkh)
+        {
+            UserLoginInfo.CurrentUserInfo.FunctionList = functions;
+            var input = new ProcessCardInput(keyId);
+
+            input.Show();
+            Application.DoEvents();
+
+            Assert.Equal(open, !input.IsDisposed && input.Visible);
+            if (open)
+            {
+                Assert.True(Find<Button>(input, "button1").Visible);
+                Assert.Equal(ybkh, Find<TextBox>(input, "ybkh").Text);
+            }
+            input.Dispose();
+        }
+    }
+}

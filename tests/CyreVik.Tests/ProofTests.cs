@@ -1,0 +1,218 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CyreVik.Model;
+using CyreVik.TransServiceRef;
+using Xunit;
+
+namespace CyreVik.Tests
+{
+    [Collection("server")]
+    public class ProofTests
+    {
+        readonly ServerFixture server;
+
+        public ProofTests(ServerFixture server)
+        {
+            this.server = server;
+            Session.Start();
+        }
+
+        static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (f != null) return (T)f.GetValue(o);
+            }
+        }
+
+        static void Click(object o, string button) => F<Button>(o, button).PerformClick();
+
+        static void OpenRow(ProofListFrm list, string column, string value)
+        {
+            var grid = F<DataGridView>(list, "dataGridView1");
+            int row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[column].Value.ToString() == value).Index;
+            typeof(ProofListFrm).GetMethod("DataGridView1_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(list, new object[] { grid, new DataGridViewCellEventArgs(0, row) });
+        }
+
+        static void Fill(Form f, string quantity, string taskNo = "")
+        {
+            F<ComboBox>(f, "cbxClient").SelectedIndex = 1;
+            F<ComboBox>(f, "cbxClass").SelectedIndex = 1;
+            F<ComboBox>(f, "cbxStyle").SelectedIndex = 1;
+            F<TextBox>(f, "tbQuantity").Text = quantity;
+            if (f is ProofInputFrm) F<TextBox>(f, "tbTaskNo").Text = taskNo;
+        }
+
+        /// <summary>Ticks the first two crafts of ProofSelectCraftFrm and clicks OK.</summary>
+        static void PickCrafts(Form dialog)
+        {
+            var box = dialog.Controls.OfType<CheckedListBox>().First();
+            box.SetItemChecked(0, true);
+            box.SetItemChecked(1, true);
+            Click(dialog, "btnOK");
+        }
+
+        [Fact]
+        public void Proof_is_saved_with_crafts_step_and_picture_listed_and_reopened()
+        {
+            string styleNo = "ST" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string pic = styleNo + ".jpg";
+            Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + "DownloadFiles");
+            File.WriteAllBytes(AppDomain.CurrentDomain.BaseDirectory + "DownloadFiles/" + pic, new byte[] { 1, 2, 3 });
+            var list = new ProofListFrm();
+            list.Show();
+            var frm = new ProofInputFrm(null, "");
+            frm.Show();
+            Fill(frm, "20");
+            F<TextBox>(frm, "tbStyleNumber").Text = styleNo;
+            F<TextBox>(frm, "tbOrderPrice").Text = "3.5";
+            frm.ListPic = new List<PicInfo> { new PicInfo { filePath = pic, addTime = DateTime.Now.AddYears(1).ToString("yyyy-MM-dd") } };
+            Dialogs.Run(() => Click(frm, "btnSelect"), PickCrafts);
+            Dialogs.Run(() => Click(frm, "button1"), d =>
+            {
+                d.Controls.OfType<ComboBox>().First().SelectedIndex = 1;
+                d.Controls.OfType<ComboBox>().Last().SelectedIndex = 1;
+                d.Controls.OfType<TextBox>().First().Text = "1.5";
+                d.Controls.OfType<TextBox>().Last().Text = "2";
+                Click(d, "btnAddRaw");
+                Click(d, "btnOK");
+            });
+
+            var messages = Dialogs.Run(() => Click(frm, "btnSubmit"));
+
+            Assert.Equal(new[] { AppString.sSuccess }, messages);
+            DataRow proof = server.Table("proofs").Select("StyleNo='" + styleNo + "'").Single();
+            string no = proof["ProofNo"].ToString();
+            Assert.Equal("普洗-->酵洗", proof["CraftNameList"]);
+            Assert.Equal(2, server.Table("proofprocess").Select("ProofNo=" + no).Length);
+            Assert.Single(server.Table("firstprocess").Select("Key='" + no + "' and Dilution=1.5"));
+            Assert.Equal(Convert.ToBase64String(new byte[] { 1, 2, 3 }), new TransWebServiceSoapClient().GetFileBinaryStr("proof\\" + pic));
+
+            OpenRow(list, "ProofNo", no);
+            var reopened = (ProofInputFrm)Application.OpenForms["ProofInputFrm"];
+            for (int i = 0; i < 100 && F<PictureBox>(reopened, "pictureBox1").ImageLocation == null; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.Equal("20", F<TextBox>(reopened, "tbQuantity").Text);
+            Assert.Equal("普洗-->酵洗", F<TextBox>(reopened, "tbxCraftNameList").Text);
+            Assert.Equal(1, F<ListView>(reopened, "listView_All").Items.Count);
+            Assert.EndsWith(pic, F<PictureBox>(reopened, "pictureBox1").ImageLocation);
+            reopened.Dispose();
+            list.Dispose();
+        }
+
+        [Theory]
+        [InlineData("0", "", "sQtyError")]
+        [InlineData("x", "", "sQtyError")]
+        [InlineData("5", "12345678", "sInputErr")]
+        [InlineData("5", "123456789;1234", "sInputErr")]
+        [InlineData("5", "12345678901", "sInputErr")]
+        [InlineData("5", "123456789;987654321", "sSuccess")]
+        public void ProofInputFrm_checks_quantity_and_task_numbers(string quantity, string taskNo, string message)
+        {
+            var frm = new ProofInputFrm(null, "");
+            frm.Show();
+            Fill(frm, quantity, taskNo);
+
+            var messages = Dialogs.Run(() => Click(frm, "btnSubmit"));
+
+            Assert.Equal(new[] { (string)typeof(AppString).GetField(message).GetValue(null) }, messages);
+            Assert.Equal(message == "sSuccess", frm.IsDisposed);
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void Development_sample_is_saved_and_listed()
+        {
+            var list = new DevProofListFrm();
+            list.Show();
+            var frm = new DevProofInputFrm(null, "");
+            frm.Show();
+            Fill(frm, "7");
+            F<TextBox>(frm, "tbColor").Text = "DEV-" + Guid.NewGuid().ToString("N");
+            Dialogs.Run(() => Click(frm, "btnSelect"), PickCrafts);
+
+            var messages = Dialogs.Run(() => Click(frm, "btnSubmit"));
+
+            Assert.Equal(new[] { AppString.sSuccess }, messages);
+            DataRow proof = server.Table("proofs").Select("ProofColor='" + F<TextBox>(frm, "tbColor").Text + "'").Single();
+            Assert.Equal("普洗+酵洗", proof["WashInstruction"]);
+            Assert.Contains(F<DataGridView>(list, "dataGridView1").Rows.Cast<DataGridViewRow>(), r => r.Cells["ProofNo"].Value.ToString() == proof["ProofNo"].ToString());
+            list.Dispose();
+        }
+
+        [Fact]
+        public void Price_quotation_lists_the_proofs_with_their_price()
+        {
+            var p = new ProofingInfo { ClientName = "华美制衣", StyleNo = "Q" + Guid.NewGuid().ToString("N"), Quantity = 3, OrderPrice = 12.5m, CreatDate = DateTime.Now };
+            new TransWebServiceSoapClient().EditProofingData("k", Newtonsoft.Json.JsonConvert.SerializeObject(p) + "|||", "");
+            var frm = new PriceQuotationFrm();
+
+            frm.Show();
+
+            var row = F<DataGridView>(frm, "dataGridView1").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["StyleNo"].Value.ToString() == p.StyleNo);
+            Assert.Equal(12.5, Convert.ToDouble(row.Cells["OrderPrice"].Value));
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void First_process_is_saved_listed_and_reopened()
+        {
+            var frm = new FirstProcessFrm("");
+            frm.Show();
+            string taskNo = F<TextBox>(frm, "tbTaskNo").Text;
+            F<TextBox>(frm, "tbModelNo").Text = "M-1";
+            F<TextBox>(frm, "tbFirstQuantity").Text = "30";
+            F<ComboBox>(frm, "cbxCraft").SelectedIndex = 1;
+            F<TextBox>(frm, "tbDilution").Text = "1.5";
+            F<ComboBox>(frm, "cbxRaw").SelectedIndex = 1;
+            F<TextBox>(frm, "tbQuantity").Text = "2";
+            Click(frm, "button2");
+            Click(frm, "btnSubmit");
+
+            var messages = Dialogs.Run(() => Click(frm, "button1"));
+
+            Assert.Equal(new[] { AppString.sSaveConfirm, AppString.sSuccess, AppString.sSaveAfter }, messages);
+            Assert.Single(server.Table("firstprocess").Select("TaskNo='" + taskNo + "' and ModelNo='M-1' and FirstQuantity=30"));
+            var list = new FirstProcessListFrm();
+            list.Show();
+            OpenRow(list, "TaskNo", taskNo);
+            var reopened = (FirstProcessFrm)Application.OpenForms["FirstProcessFrm"];
+            Assert.Equal("M-1", F<TextBox>(reopened, "tbModelNo").Text);
+            Assert.Equal("30", F<TextBox>(reopened, "tbFirstQuantity").Text);
+            Assert.Contains("=2", F<ListView>(reopened, "listView_All").Items[0].Name);
+            Dialogs.Run(() => reopened.Close());
+            list.Dispose();
+        }
+
+        [Theory]
+        [InlineData("", "30", true, "sPOTitle")]
+        [InlineData("M-1", "0", true, "sFirstQuantity")]
+        [InlineData("M-1", "x", true, "sFirstQuantity")]
+        [InlineData("M-1", "30", false, "sSelectPlease")]
+        public void FirstProcessFrm_requires_model_quantity_and_a_step(string modelNo, string quantity, bool step, string message)
+        {
+            var frm = new FirstProcessFrm("");
+            frm.Show();
+            F<TextBox>(frm, "tbModelNo").Text = modelNo;
+            F<TextBox>(frm, "tbFirstQuantity").Text = quantity;
+            F<ComboBox>(frm, "cbxCraft").SelectedIndex = 1;
+            if (step) Click(frm, "btnSubmit");
+
+            var messages = Dialogs.Run(() => Click(frm, "button1"));
+
+            Assert.Equal(new[] { AppString.sSaveConfirm, (string)typeof(AppString).GetField(message).GetValue(null) }, messages);
+            Assert.False(frm.IsDisposed);
+            Dialogs.Run(() => frm.Close());
+        }
+    }
+}

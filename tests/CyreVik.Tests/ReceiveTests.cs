@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using CyreVik.Model;
+using Microsoft.Reporting.WinForms;
+using Xunit;
+
+namespace CyreVik.Tests
+{
+    [Collection("server")]
+    public class ReceiveTests
+    {
+        readonly ServerFixture server;
+
+        public ReceiveTests(ServerFixture server)
+        {
+            this.server = server;
+            Session.Start();
+        }
+
+        internal static T Find<T>(Control f, string name) where T : Control
+        {
+            return (T)f.Controls.Find(name, true)[0];
+        }
+
+        internal static void Call(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        internal static void Pick(Form f, string text)
+        {
+            var list = Find<ListBox>(f, "listBox1");
+            list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == text);
+            Find<Button>(f, "btnOK").PerformClick();
+        }
+
+        internal static void TickCrafts(Form f, params string[] codes)
+        {
+            foreach (string code in codes)
+                Find<CheckBox>(f, code).Checked = true;
+            Find<Button>(f, "button1").PerformClick();
+        }
+
+        /// <summary>Waits for the report the print form loads, then clicks the viewer's print button.</summary>
+        internal static void PrintReport(Form f)
+        {
+            var viewer = Find<ReportViewer>(f, "reportViewer1");
+            for (int i = 0; i < 100 && viewer.LocalReport.DataSources.All(d => d.Value == null); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            viewer.Controls.OfType<ToolStrip>().First().Items.OfType<ToolStripButton>().First().PerformClick();
+        }
+
+        internal static string DecodeQr(string file)
+        {
+            using (var image = new Bitmap(file))
+            {
+                return new ZXing.BarcodeReader().Decode(image).Text;
+            }
+        }
+
+        [Fact]
+        public void A_receiving_becomes_a_task_and_its_label_QR_decodes_to_the_task_number()
+        {
+            var frm = new ReceiveFrm();
+            frm.Show();
+            var client = Find<ComboBox>(frm, "cbClient");
+            client.SelectedIndex = client.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "华美制衣");
+            Find<TextBox>(frm, "tbClientNo").Text = "K-100";
+            Find<TextBox>(frm, "tbQuantity").Text = "300";
+
+            var messages = Dialogs.Run(() =>
+            {
+                Call(frm, "tbStyle_Click");
+                Call(frm, "tbColor_Click");
+                Call(frm, "tbDriver_Click");
+                Find<Button>(frm, "btnCraft").PerformClick();
+                Find<Button>(frm, "btnSave").PerformClick();
+            }, f =>
+            {
+                if (f is SelectTypeSmall) Pick(f, "牛仔 长裤");
+                if (f is SelectDriver) Pick(f, "王强");
+                if (f is SelectColor)
+                {
+                    Find<TextBox>(f, "tbNewColor").Text = "红色";
+                    Find<Button>(f, "btnAddNew").PerformClick();
+                    var colors = Find<CheckedListBox>(f, "checkedListBox1");
+                    colors.SetItemChecked(colors.Items.Cast<DataRowView>().ToList().FindIndex(r => r["cName"].ToString() == "红色"), true);
+                    Find<Button>(f, "button1").PerformClick();
+                }
+                if (f is SelectCraftFrm)
+                {
+                    Find<TextBox>(f, "tbSignFlag").Text = "急";
+                    TickCrafts(f, "1001", "2001");
+                }
+                if (f is ReceiveFrmPrint) PrintReport(f);
+            });
+
+            Assert.Equal(new[] { AppString.sSumbitTip }, messages);
+            DataRow task = server.Table("tasks").Select("ClientNo='K-100'").Single();
+            Assert.Equal("DD7F32EA-43EB-41D4-903A-9FC6F34D997B|华美制衣|牛仔长裤|红色|300", string.Join("|", task["ClientGuid"], task["ClientName"], task["StyleName"], task["Brand"], task["Quantity"]));
+            Assert.Equal("普洗-->猫须|急|王强|1", string.Join("|", task["CraftStyle"], task["SignFlag"], task["ReceiveName"], task["PrintFlag"]));
+            string taskNo = task["TaskNo"].ToString();
+            Assert.Equal(new[] { "1001", "2001" }, server.Table("taskcrafts").Select("TaskNo='" + taskNo + "'").Select(r => r["c"].ToString()));
+            Assert.Equal(300L, server.Table("receivings").Select("TaskNo='" + taskNo + "'").Single()["Quantity"]);
+            Assert.Contains("红色", server.Table("colors").AsEnumerable().Select(r => r["cName"].ToString()));
+            Assert.Equal(taskNo, DecodeQr(UserLoginInfo.CurrentUserInfo.FilePath + taskNo + ".jpg"));
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void An_unticked_craft_stays_out_after_a_search_and_is_not_written_back()
+        {
+            var frm = new ReceiveFrm();
+            frm.Show();
+            var chosen = new List<ReceiveFrm.SelectCraftCode> { new ReceiveFrm.SelectCraftCode { CraftCode = "1001", CraftCodeName = "普洗", SubmitFlag = 1 } };
+            var craft = new SelectCraftFrm("", UserLoginInfo.CurrentUserInfo.DtAllCraftList, chosen, 0, "", 0, "华美制衣", "");
+            craft.Show();
+
+            Find<CheckBox>(craft, "1002").Checked = true;
+            Find<CheckBox>(craft, "1001").Checked = false;
+            Find<TextBox>(craft, "tbKeyWord").Text = "洗";
+            Assert.False(Find<CheckBox>(craft, "1001").Checked);
+            Dialogs.Run(() => Find<Button>(craft, "button1").PerformClick());
+
+            Assert.Equal("酵洗", frm.FrmCraftStyle);
+            craft.Dispose();
+            frm.Dispose();
+        }
+    }
+}

@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using CyreVik.Model;
+using CyreVik.TransServiceRef;
+using InputFun;
+using Microsoft.Reporting.WinForms;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace CyreVik.Tests
+{
+    [Collection("server")]
+    public class SettlementTests
+    {
+        const string ClientGuid = "2AE8A751-B210-42E3-8EBE-7DAE539C25CB", ClientName = "新潮服饰";
+        readonly ServerFixture server;
+        readonly TransWebServiceSoapClient client = new TransWebServiceSoapClient();
+
+        public SettlementTests(ServerFixture server)
+        {
+            this.server = server;
+            Session.Start();
+        }
+
+        /// <summary>A delivered task of the test client (one-step processing order), received and sent on that day: its number.</summary>
+        string Deliver(DateTime day, int qty, decimal price, string craft, string craftName)
+        {
+            var task = new TaskInfo { ClientGuid = ClientGuid, ClientName = ClientName, ClientNo = "JC-" + qty, StyleName = "长裤", Quantity = qty, UnitPrice = price, AcceptTime = day };
+            var crafts = new[] { new ReceiveFrm.SelectCraftCode_0 { lc = int.Parse(craft.Substring(0, 2)), c = craft, n = craftName, f = 1 } };
+            var delivery = new DeliveryInfo { DeliveryGuid = Guid.NewGuid(), RealSend = qty, SendTime = day, SendName = "王师傅" };
+            return client.SendModeSubmit(UserLoginInfo.CurrentUserInfo.EncryptStr, JsonConvert.SerializeObject(task), "", "", JsonConvert.SerializeObject(crafts),
+                "", "", JsonConvert.SerializeObject(delivery), craftName).Split('|')[1];
+        }
+
+        static T Find<T>(Form f, string name) where T : Control
+        {
+            return (T)f.Controls.Find(name, true)[0];
+        }
+
+        static object Call(object o, string method, params object[] args)
+        {
+            return o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+        }
+
+        static void Select(ComboBox cbx, string id)
+        {
+            cbx.SelectedItem = cbx.Items.Cast<ListItem>().First(i => i.ID == id);
+        }
+
+        static DataRow Task(ServerFixture server, string taskNo)
+        {
+            return server.Table("tasks").Select("TaskNo='" + taskNo + "'").Single();
+        }
+
+        [Fact]
+        public void Compensation_and_discount_are_saved_and_give_the_net_value()
+        {
+            string ym = DateTime.Now.AddMonths(-4).ToString("yyyy-MM");
+            string taskNo = Deliver(new DateTime(2020, 1, 11), 80, 5m, "2002", "手擦");
+            client.NewSettle2025_ConfirmYM(UserLoginInfo.CurrentUserInfo.EncryptStr, taskNo, ym);
+            var f = new SettlementFrm3();
+            f.Show();
+            Select(Find<ComboBox>(f, "cbxYM"), ym);
+            Select(Find<ComboBox>(f, "cbxClient"), ClientGuid);
+            Find<Button>(f, "button1").PerformClick();
+            var grid = Find<DataGridView>(f, "dataGridView1");
+            Assert.Equal(new object[] { ym, ClientName, "400", 80L, 80L, 400.0, 0.0, 0.0, "" }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Take(9).Select(c => c.Value));
+
+            grid.Rows[0].Cells[6].Value = 50.0;
+            Call(f, "dataGridView1_CellEndEdit", grid, new DataGridViewCellEventArgs(6, 0));
+            grid.Rows[0].Cells[7].Value = 20.0;
+            grid.Rows[0].Cells[8].Value = "污渍";
+            Call(f, "dataGridView1_CellEndEdit", grid, new DataGridViewCellEventArgs(8, 0));
+
+            Assert.Equal("330", grid.Rows[0].Cells[2].Value.ToString());
+            DataRow saved = server.Table("settledata").Select("sYM='" + ym + "'").Single();
+            Assert.Equal(new object[] { ClientGuid, ClientName, 50.0, 20.0, "污渍" }, new[] { "clientGuid", "clientName", "IndemnityAmount", "DiscountAmount", "IndemnityReason" }.Select(c => saved[c]));
+            Find<Button>(f, "button1").PerformClick();
+            Assert.Equal(new object[] { "330", 50.0, 20.0, "污渍" }, new[] { 2, 6, 7, 8 }.Select(i => grid.Rows[0].Cells[i].Value));
+            Assert.Equal(new object[] { "合计", "330", 80L }, new[] { 1, 2, 3 }.Select(i => grid.Rows[1].Cells[i].Value));
+
+            // The selected-cell sum adds the cells of columns 2 to 7 and skips the others, wherever they are.
+            grid.ClearSelection();
+            foreach (int i in new[] { 1, 2, 5, 9 })
+                grid.Rows[0].Cells[i].Selected = true;
+            Assert.Equal(new[] { "730" }, Dialogs.Run(() => Call(f, "SumToolStripMenuItem_Click", null, EventArgs.Empty)));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Settlement_lists_show_the_task_price_and_the_settled_delivery()
+        {
+            string ym = DateTime.Now.AddMonths(-5).ToString("yyyy-MM");
+            string taskNo = Deliver(new DateTime(2020, 1, 12), 60, 2.5m, "1002", "酵洗");
+            client.NewSettle2025_ConfirmYM(UserLoginInfo.CurrentUserInfo.EncryptStr, taskNo, ym);
+
+            var f = new SettlementFrm();
+            f.Show();
+            Find<DateTimePicker>(f, "dateTimePicker1").Value = new DateTime(2020, 1, 12);
+            Find<DateTimePicker>(f, "dateTimePicker2").Value = new DateTime(2020, 1, 12);
+            Select(Find<ComboBox>(f, "cbxClient"), ClientGuid);
+            Find<TextBox>(f, "tbKeyWord").Text = "JC-60";
+            Find<Button>(f, "btnSearch").PerformClick();
+            DataRow row = ((DataTable)Find<DataGridView>(f, "dataGridView1").DataSource).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { taskNo, "酵洗", 60L, 60L, 2.5, 150.0 }, new[] { "TaskNo", "craftStyle", "qty", "sendQty", "unitprice", "Amount" }.Select(c => row[c]));
+            f.Dispose();
+
+            var f2 = new SettlementFrm2();
+            f2.Show();
+            Find<Button>(f2, "btnSearch").PerformClick();
+            row = ((DataTable)Find<DataGridView>(f2, "dataGridView1").DataSource).Select("TaskNo='" + taskNo + "'").Single();
+            Assert.Equal(new object[] { ym, 60L, 150.0 }, new[] { "YM", "RealSend", "Amount" }.Select(c => row[c]));
+            f2.Dispose();
+        }
+
+        [Fact]
+        public void Statement_print_numbers_the_deliveries_and_previews_the_capital_amount()
+        {
+            string taskNo = Deliver(new DateTime(2020, 1, 13), 100, 12.345m, "1001", "普洗");
+            var f = new StatementFrm();
+            f.Show();
+            Find<DateTimePicker>(f, "dateTimePicker1").Value = new DateTime(2020, 1, 13);
+            Find<DateTimePicker>(f, "dateTimePicker2").Value = new DateTime(2020, 1, 13);
+            Select(Find<ComboBox>(f, "cbxClient"), ClientGuid);
+            Find<Button>(f, "btnSearch").PerformClick();
+            DataRow row = ((DataTable)Find<DataGridView>(f, "dataGridView1").DataSource).Rows.Cast<DataRow>().Single();
+            Assert.Equal(taskNo, row["TaskNo"]);
+
+            string report = null;
+            Dialogs.Run(() => Find<Button>(f, "btnPrint").PerformClick(), preview =>
+            {
+                var viewer = (ReportViewer)preview.GetType().GetField("reportViewer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(preview);
+                var stream = new MemoryStream();
+                viewer.LocalReport.Render("PDF", null, (n, e, enc, m, s) => stream, out Warning[] warnings);
+                report = Encoding.UTF8.GetString(stream.ToArray());
+                preview.Close();
+            });
+
+            string number = server.Table("deliverym").Select("DeliveryGuid='" + row["DeliveryGuid"] + "'").Single()["NumberCode"].ToString();
+            Assert.StartsWith("DZ" + DateTime.Now.ToString("yyyyMMdd"), number);
+            Assert.Contains("DaXie = 壹仟贰佰叁拾肆元伍角", report);
+            Assert.Contains(number + "\t", report);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Divide_list_shows_the_batches()
+        {
+            var f = new FengGangFrm();
+            f.Show();
+            Find<Button>(f, "btnSearch").PerformClick();
+            var rows = (List<FengGangInfo>)Find<DataGridView>(f, "dataGridView1").DataSource;
+            Assert.Equal(new[] { 150, 150 }, rows.Select(r => r.Quantity));
+            Assert.All(rows, r => Assert.Equal("250301001", r.Taskno));
+            f.Dispose();
+        }
+
+        [Theory]
+        [InlineData(1234.5, "壹仟贰佰叁拾肆元伍角")]
+        [InlineData(0, "零元整")]
+        [InlineData(1001, "壹仟零壹元整")]
+        [InlineData(10.05, "壹拾元零伍分")]
+        [InlineData(0.5, "伍角")]
+        [InlineData(1000100, "壹佰万零壹佰元整")]
+        [InlineData(100010000, "壹亿零壹万元整")]
+        [InlineData(-5, "负伍元整")]
+        public void ConvertToChinese_writes_capital_numerals_with_single_zeros(double amount, string expected)
+        {
+            Assert.Equal(expected, RMBCapitalization.ConvertToChinese(amount));
+        }
+    }
+}
