@@ -274,7 +274,7 @@ namespace CyreVik
                 else
                     CommonFun.DoGetPNGFile(urlString, urlPath);
 
-                BackgroundImage = Image.FromFile(urlPath);
+                BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(urlPath)));
                 label1.ForeColor = Color.White;
                 label2.ForeColor = Color.White;
                 lblCompanyName.ForeColor = Color.White;

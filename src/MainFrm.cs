@@ -347,7 +347,7 @@ namespace CyreVik
                 {
                     CommonFun.DoGetPNGFile(sURL, sFileName);
                 }
-                this.BackgroundImage = Image.FromFile(sFileName);
+                this.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(sFileName)));
             }
             catch (Exception ex)
             {

@@ -33,6 +33,8 @@ namespace CyreVik
         [STAThread]
         static void Main()
         {
+            // Under Mono a WCF call made where WinForms' synchronization context is installed may hang until its timeout.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             try { SetAccess("Users", Application.StartupPath); } catch (PlatformNotSupportedException) { }
             try
             {

@@ -310,7 +310,7 @@ namespace CyreVik
                             }
                         }
 
-                        if (!string.IsNullOrEmpty(ckb.Text))
+                        if (ckb.Checked && !string.IsNullOrEmpty(ckb.Text))
                         {
                             int ibj = 0;
                             foreach (ListViewItem item in listView1.Items)

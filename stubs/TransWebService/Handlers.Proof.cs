@@ -14,12 +14,18 @@ namespace TransWebService
         /// <summary>Table: the first codes {a code, b name}; Table1: the raws {a guid, b name}.</summary>
         public static string GetCodeRawFirstInfo(Req r)
         {
-            return new JObject(new JProperty("Table", AB("firstcodes", "CraftCode", "CraftCodeName")), new JProperty("Table1", AB("raws", "RawGuid", "RawName"))).ToString();
+            return DataSetJson(AB("firstcodes", "CraftCode", "CraftCodeName"), AB("raws", "RawGuid", "RawName"));
         }
 
-        static JArray AB(string table, string a, string b)
+        static IEnumerable<JObject> AB(string table, string a, string b)
         {
-            return new JArray(Store.Table(table).Select(row => new JObject(new JProperty("a", row[a]), new JProperty("b", row[b]))));
+            return Store.Table(table).Select(row => new JObject(new JProperty("a", row[a]), new JProperty("b", row[b])));
+        }
+
+        /// <summary>Two tables as the JSON DataSet the program reads (Table, Table1).</summary>
+        static string DataSetJson(IEnumerable<JObject> table, IEnumerable<JObject> table1)
+        {
+            return "{\"Table\":" + Store.Json(table) + ",\"Table1\":" + Store.Json(table1) + "}";
         }
 
         /// <summary>The class and style pairs {a, b, x, y, g}.</summary>
@@ -124,7 +130,7 @@ namespace TransWebService
         /// <summary>Proofs of the client (empty: any) created in the dates, whose texts hold the keyword, newest first.</summary>
         public static string GetProofList(Req r)
         {
-            return Store.Json(Store.Table("proofs").Where(p => Listed(r, p, "CreatDate", Store.Str(p, "ClientGuid"), "ProofNo", "ClientName", "ClientNo", "StyleNo", "StyleName", "ProofColor", "CraftNameList"))
+            return Store.Json(Store.Table("proofs").Where(p => Listed(r, p, "CreatDate", "ProofNo", "ClientName", "ClientNo", "StyleNo", "StyleName", "ProofColor", "CraftNameList"))
                 .OrderByDescending(p => (int)p["ProofNo"]));
         }
 
@@ -134,14 +140,10 @@ namespace TransWebService
                 "CraftNameList", "CraftTotal", "WashTotal", "AdditionalCoefficient", "ProfitCoefficient", "TaxCoefficient", "OrderProfit", "OrderPrice"));
         }
 
-        static bool Listed(Req r, JObject row, string dateColumn, string clientGuid, params string[] texts)
+        /// <summary>The row is of the client (sClientGuid), in the dates and holds the keyword in one of the texts.</summary>
+        static bool Listed(Req r, JObject row, string dateColumn, params string[] texts)
         {
-            DateTime date = (DateTime)row[dateColumn];
-            string keyWord = r.Arg("sKeyWord") ?? "", client = r.Arg("sClientGuid") ?? "";
-            return (client == "" || client.Equals(clientGuid, StringComparison.OrdinalIgnoreCase))
-                && (string.IsNullOrEmpty(r.Arg("sStartDate")) || date >= DateTime.Parse(r.Arg("sStartDate")))
-                && (string.IsNullOrEmpty(r.Arg("sEndDate")) || date < DateTime.Parse(r.Arg("sEndDate")).AddDays(1))
-                && texts.Any(t => Store.Str(row, t).Contains(keyWord));
+            return Same(row, "ClientGuid", r.Arg("sClientGuid")) && Within(row, dateColumn, r.Arg("sStartDate"), r.Arg("sEndDate")) && Has(row, r.Arg("sKeyWord"), texts);
         }
 
         /// <summary>sJson: a FirstProduct; its steps replace the task's.</summary>
@@ -174,7 +176,7 @@ namespace TransWebService
         {
             var steps = Store.Table("firstprocess").Where(s => Store.Str(s, "Key") == r.Arg("sTaskNo")).ToList();
             var ids = steps.Select(s => Store.Str(s, "FirstProcessID")).ToList();
-            return new JObject(new JProperty("Table", new JArray(steps)), new JProperty("Table1", new JArray(Store.Table("firstraws").Where(w => ids.Contains(Store.Str(w, "FPID")))))).ToString();
+            return DataSetJson(steps, Store.Table("firstraws").Where(w => ids.Contains(Store.Str(w, "FPID"))));
         }
 
         /// <summary>One row a task with first-process steps (not a proof's): of the task's client, saved in the dates,
@@ -186,8 +188,8 @@ namespace TransWebService
             {
                 var task = Store.Table("tasks").FirstOrDefault(t => Store.Str(t, "TaskNo") == g.Key);
                 var row = new JObject { ["TaskNo"] = g.Key, ["ModelNo"] = g.First()["ModelNo"], ["FirstQuantity"] = g.First()["FirstQuantity"],
-                    ["CraftNameList"] = string.Join("-->", g.Select(s => Store.Str(s, "CraftCodeName"))), ["ClientName"] = task?["ClientName"], ["AddTime"] = g.First()["AddTime"] };
-                if (Listed(r, row, "AddTime", task == null ? "" : Store.Str(task, "ClientGuid"), "TaskNo", "ModelNo"))
+                    ["CraftNameList"] = string.Join("-->", g.Select(s => Store.Str(s, "CraftCodeName"))), ["ClientName"] = task?["ClientName"], ["ClientGuid"] = task?["ClientGuid"], ["AddTime"] = g.First()["AddTime"] };
+                if (Listed(r, row, "AddTime", "TaskNo", "ModelNo"))
                     rows.Add(row);
             }
             return Store.Json(rows);

@@ -17,6 +17,9 @@ namespace CyreVik.Tests
         public CashTests(ServerFixture server)
         {
             this.server = server;
+            // Mono's WCF client waits for its answer on the UI thread when the forms' synchronization context is installed.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             Session.Start();
         }
 
@@ -76,11 +79,12 @@ namespace CyreVik.Tests
             input.Dispose();
         }
 
-        static void ClickUpdate(SdqFrm sdq, int row)
+        static List<string> Click(SdqFrm sdq, int row, int col, DialogResult answer = DialogResult.OK)
         {
             var grid = Find<DataGridView>(sdq, "dataGridView1");
-            grid.CurrentCell = grid.Rows[row].Cells[9];
-            typeof(SdqFrm).GetMethod("dataGridView1_CellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sdq, new object[] { grid, new DataGridViewCellEventArgs(9, row) });
+            grid.CurrentCell = grid.Rows[row].Cells[col];
+            var click = typeof(SdqFrm).GetMethod("dataGridView1_CellClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            return Dialogs.Run(() => click.Invoke(sdq, new object[] { grid, new DataGridViewCellEventArgs(col, row) }), null, answer);
         }
 
         [Fact]
@@ -93,14 +97,27 @@ namespace CyreVik.Tests
             grid.Rows[0].Cells[2].Value = 1500m;
             grid.Rows[0].Cells[6].Value = 23000.5m;
 
-            Assert.Equal(new[] { AppString.sSaveConfirm }, Dialogs.Run(() => ClickUpdate(sdq, 0)));
+            Assert.Equal(new[] { AppString.sSaveConfirm }, Click(sdq, 0, 9));
 
             DataRow row = server.Table("sdq").Select("Water_0=1500").Single();
             Assert.Equal(23000.5, row["Ac_0"]);
-            var shown = (List<SdqInfo>)grid.DataSource;
-            Assert.Equal(0, shown[0].ID);
-            Assert.Equal(Convert.ToInt32(row["ID"]), shown[1].ID);
-            Assert.Equal(23000.5m, shown[1].Ac_0);
+            Assert.Equal(0, grid.Rows[0].Cells[1].Value);
+            Assert.Equal(Convert.ToInt32(row["ID"]), grid.Rows[1].Cells[1].Value);
+            Assert.Equal(23000.5m, grid.Rows[1].Cells[6].Value);
+            sdq.Dispose();
+        }
+
+        [Fact]
+        public void SdqFrm_saves_only_from_the_update_column_and_after_OK()
+        {
+            int stored = server.Table("sdq").Rows.Count;
+            var sdq = new SdqFrm();
+            sdq.Show();
+
+            Assert.Empty(Click(sdq, 0, 2));
+            Assert.Equal(new[] { AppString.sSaveConfirm }, Click(sdq, 0, 9, DialogResult.Cancel));
+
+            Assert.Equal(stored, server.Table("sdq").Rows.Count);
             sdq.Dispose();
         }
 

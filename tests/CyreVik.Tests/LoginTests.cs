@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using CyreVik.Model;
@@ -18,6 +19,9 @@ namespace CyreVik.Tests
         public LoginTests(ServerFixture server)
         {
             this.server = server;
+            // As Program.Main: under Mono a service call where WinForms' synchronization context is installed may hang.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(null);
             // What Program.Main sets before it opens LoginFrm (site names from the endpoint of the config).
             AppString.SetCulture("zh-CN");
             var user = UserLoginInfo.CurrentUserInfo;

@@ -18,6 +18,8 @@ namespace CyreVik.Tests
         public ProcessCardTests(ServerFixture server)
         {
             this.server = server;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             Session.Start();
         }
 
@@ -47,7 +49,7 @@ namespace CyreVik.Tests
                 typeof(ProcessCardInput).GetMethod("clientName_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(input, new object[] { null, EventArgs.Empty });
                 Find<Button>(input, "btnMake").PerformClick();
                 Find<Button>(input, "button1").PerformClick();
-            }, f =>
+            }, f => f.BeginInvoke((Action)(() =>
             {
                 if (f is SelectClientMultiple)
                 {
@@ -60,7 +62,7 @@ namespace CyreVik.Tests
                     Find<CheckBox>(f, "3001").Checked = true;
                 }
                 Find<Button>(f, "button1").PerformClick();
-            });
+            })));
 
             Assert.Equal(new[] { AppString.sSumbitTip, AppString.sSuccess }, messages);
             DataRow card = server.Table("processcards").Select("ybkh='YB-T1'").Single();
@@ -87,8 +89,10 @@ namespace CyreVik.Tests
 
             using (var image = new Bitmap(qr))
             {
-                Assert.Equal("P-5c0f6d2a-8e41-4b7a-9d3e1", new ZXing.BarcodeReader().Decode(image).Text);
+                Assert.Equal("P-5c0f6d2a-8e41-4b7a-9d3e-1", new ZXing.BarcodeReader().Decode(image).Text);
             }
+            var card = (DataTable)Find<Microsoft.Reporting.WinForms.ReportViewer>(print, "reportViewer1").LocalReport.DataSources[0].Value;
+            Assert.Equal("YB-0301|2024-03-01 |file:///" + qr, card.Rows[0]["ybkh"] + "|" + card.Rows[0]["inputDate"] + "|" + card.Rows[0]["QRPic"]);
             print.Dispose();
         }
 

@@ -20,6 +20,8 @@ namespace CyreVik.Tests
         public ReceiveTests(ServerFixture server)
         {
             this.server = server;
+            // Under Mono a synchronous service call can wait forever on the forms' synchronization context.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Session.Start();
         }
 
@@ -31,6 +33,12 @@ namespace CyreVik.Tests
         internal static void Call(object form, string handler)
         {
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>Answers a dialog after the helper's timer tick has returned, so the dialog's own modal windows get answered too.</summary>
+        internal static Action<Form> Later(Action<Form> answer)
+        {
+            return f => f.BeginInvoke(new Action(() => answer(f)));
         }
 
         internal static void Pick(Form f, string text)
@@ -84,7 +92,7 @@ namespace CyreVik.Tests
                 Call(frm, "tbDriver_Click");
                 Find<Button>(frm, "btnCraft").PerformClick();
                 Find<Button>(frm, "btnSave").PerformClick();
-            }, f =>
+            }, Later(f =>
             {
                 if (f is SelectTypeSmall) Pick(f, "牛仔 长裤");
                 if (f is SelectDriver) Pick(f, "王强");
@@ -102,7 +110,7 @@ namespace CyreVik.Tests
                     TickCrafts(f, "1001", "2001");
                 }
                 if (f is ReceiveFrmPrint) PrintReport(f);
-            });
+            }));
 
             Assert.Equal(new[] { AppString.sSumbitTip }, messages);
             DataRow task = server.Table("tasks").Select("ClientNo='K-100'").Single();

@@ -16,6 +16,7 @@ namespace CyreVik.Tests
         public SendModeTests(ServerFixture server)
         {
             this.server = server;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Session.Start();
         }
 
@@ -34,7 +35,7 @@ namespace CyreVik.Tests
         {
             var frm = OpenFor("新潮服饰");
 
-            var messages = Dialogs.Run(() => Find<Button>(frm, "btnAdd").PerformClick(), f =>
+            var messages = Dialogs.Run(() => Find<Button>(frm, "btnAdd").PerformClick(), Later(f =>
             {
                 if (f is SendModeSubFrm)
                 {
@@ -47,7 +48,7 @@ namespace CyreVik.Tests
                 if (f is SelectTypeSmall) Pick(f, "休闲 外套");
                 if (f is SelectCraftFrm) TickCrafts(f, "2001", "1002");
                 if (f is SendFrmPrintLarge) PrintReport(f);
-            });
+            }));
 
             Assert.Equal(new[] { AppString.sSumbitTip, AppString.sSumbitTip }, messages);
             DataRow task = server.Table("tasks").Select("ClientName='新潮服饰'").Single();
@@ -74,7 +75,7 @@ namespace CyreVik.Tests
                 Call(sub, "cbFactory_Click");
                 Find<Button>(sub, "btnSelectClientNo").PerformClick();
                 Find<Button>(sub, "btnRdriverSelect").PerformClick();
-            }, f =>
+            }, Later(f =>
             {
                 if (f is SelectFactory)
                 {
@@ -84,7 +85,7 @@ namespace CyreVik.Tests
                 }
                 if (f is SelectClientNo) Pick(f, "K2");
                 if (f is SelectDriver) Pick(f, "赵刚");
-            });
+            }));
 
             Assert.Equal("新潮二厂", ((ListItem)Find<ComboBox>(sub, "cbFactory").SelectedItem).Name);
             Assert.Single(server.Table("factories").Select("factoryName='新潮二厂' and clientName='新潮服饰'"));

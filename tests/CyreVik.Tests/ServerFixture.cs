@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using Newtonsoft.Json;
 using Xunit;
@@ -30,6 +31,7 @@ namespace CyreVik.Tests
 
         public ServerFixture()
         {
+            EndBaseDirectoryWithSeparator();
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             string configuration = new DirectoryInfo(dir).Parent.Name;
             string exe = Path.GetFullPath(Path.Combine(dir, "../../../../../stubs/TransWebService/bin", configuration, "net48/TransWebService.exe"));
@@ -50,6 +52,20 @@ namespace CyreVik.Tests
             using (var client = new WebClient { Proxy = null, Encoding = System.Text.Encoding.UTF8 })
             {
                 return JsonConvert.DeserializeObject<DataTable>(client.DownloadString(Address + "debug/table/" + name));
+            }
+        }
+
+        /// <summary>
+        /// The program builds paths as BaseDirectory + "CyreVik.exe.config", as .NET Framework's base directory ends
+        /// with a separator. Mono keeps the test domain's application base as the runner gave it (without one): add it.
+        /// </summary>
+        static void EndBaseDirectoryWithSeparator()
+        {
+            var noCopy = typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance);
+            var setup = (AppDomainSetup)noCopy?.GetValue(AppDomain.CurrentDomain);
+            if (setup != null && !setup.ApplicationBase.EndsWith(Path.DirectorySeparatorChar.ToString()))
+            {
+                setup.ApplicationBase += Path.DirectorySeparatorChar;
             }
         }
 

@@ -72,11 +72,14 @@ namespace CyreVik.Tests
             var grid = Find<DataGridView>(f, "dataGridView1");
             Assert.Equal(new object[] { ym, ClientName, "400", 80L, 80L, 400.0, 0.0, 0.0, "" }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Take(9).Select(c => c.Value));
 
-            grid.Rows[0].Cells[6].Value = 50.0;
-            Call(f, "dataGridView1_CellEndEdit", grid, new DataGridViewCellEventArgs(6, 0));
-            grid.Rows[0].Cells[7].Value = 20.0;
-            grid.Rows[0].Cells[8].Value = "污渍";
-            Call(f, "dataGridView1_CellEndEdit", grid, new DataGridViewCellEventArgs(8, 0));
+            Assert.Empty(Dialogs.Run(() =>
+            {
+                grid.Rows[0].Cells[6].Value = 50.0;
+                Call(f, "dataGridView1_CellEndEdit", grid, new DataGridViewCellEventArgs(6, 0));
+                grid.Rows[0].Cells[7].Value = 20.0;
+                grid.Rows[0].Cells[8].Value = "污渍";
+                Call(f, "dataGridView1_CellEndEdit", grid, new DataGridViewCellEventArgs(8, 0));
+            }));
 
             Assert.Equal("330", grid.Rows[0].Cells[2].Value.ToString());
             DataRow saved = server.Table("settledata").Select("sYM='" + ym + "'").Single();

@@ -26,6 +26,9 @@ namespace CyreVik.Tests
         public TaskTests(ServerFixture server)
         {
             this.server = server;
+            // Mono's HttpWebRequest can deadlock a UI-thread service call under the WinForms context.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             Session.Start();
             sKey = UserLoginInfo.CurrentUserInfo.EncryptStr;
         }
@@ -93,6 +96,12 @@ namespace CyreVik.Tests
                 }
                 else
                 {
+                    var report = Find<Microsoft.Reporting.WinForms.ReportViewer>(f, "reportViewer1").LocalReport;
+                    for (int i = 0; i < 200 && report.DataSources.Count == 0; i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
                     printed.Add(f.Name);
                     f.Close();
                 }
