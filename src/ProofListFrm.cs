@@ -31,14 +31,14 @@ namespace CyreVik
             dataGridView1.DataSource = JsonConvert.DeserializeObject<DataTable>(sData);
         }
 
-        protected virtual string Query(string clientGuid, string keyWord, string start, string end)
-        {
-            return transClient.GetProofList(sKey, clientGuid, keyWord, start, end);
-        }
-
         public void GetData()
         {
             GetData(tbKeyWord.Text.Trim(), ((InputFun.ListItem)cbxClient.SelectedItem).ID);
+        }
+
+        protected virtual string Query(string clientGuid, string keyWord, string start, string end)
+        {
+            return transClient.GetProofList(sKey, clientGuid, keyWord, start, end);
         }
 
         /// <summary>The proof of a row, as the reply holds it.</summary>

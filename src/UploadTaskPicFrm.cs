@@ -21,7 +21,7 @@ namespace CyreVik
         #region << 变 量 >>
         private static int iErr = 0;
         private static string sBaseDirectory = AppDomain.CurrentDomain.BaseDirectory;
-        private static string sFilePath = sBaseDirectory + "DownloadFiles\\";
+        private static string sFilePath = sBaseDirectory + "DownloadFiles" + Path.DirectorySeparatorChar;
         private TransServiceRef.TransWebServiceSoapClient transClient = new TransServiceRef.TransWebServiceSoapClient();
         private string sKey = CyreVik.Model.UserLoginInfo.CurrentUserInfo.EncryptStr;
         private List<PicInfo> listPic;

@@ -42,8 +42,8 @@ namespace TransWebService
 
         static bool InDays(string time, string dt1, string dt2)
         {
-            DateTime t = DateTime.Parse(time).Date;
-            return (string.IsNullOrEmpty(dt1) || t >= DateTime.Parse(dt1).Date) && (string.IsNullOrEmpty(dt2) || t <= DateTime.Parse(dt2).Date);
+            string t = Time(time);
+            return t != "" && (string.IsNullOrEmpty(dt1) || string.CompareOrdinal(t, dt1) >= 0) && (string.IsNullOrEmpty(dt2) || string.CompareOrdinal(t, dt2 + " 24") < 0);
         }
 
         static List<JObject> TaskDeliveries(string taskNo)
@@ -102,8 +102,7 @@ namespace TransWebService
         /// <summary>Settlement rows of the tasks last delivered from sStarttime to sEndtime ("yyyy-MM-dd HH:mm").</summary>
         public static string NewSettle2025_GetGroupList(Req r)
         {
-            DateTime begin = DateTime.Parse(r.Arg("sStarttime")), end = DateTime.Parse(r.Arg("sEndtime"));
-            var rows = SettleRows(r.Arg("sClientGuid")).Where(x => DateTime.Parse((string)x["sendTime"]) >= begin && DateTime.Parse((string)x["sendTime"]) <= end);
+            var rows = SettleRows(r.Arg("sClientGuid")).Where(x => string.CompareOrdinal((string)x["sendTime"], r.Arg("sStarttime")) >= 0 && string.CompareOrdinal((string)x["sendTime"], r.Arg("sEndtime")) <= 0);
             return GroupList(rows, r.Int("classFlag"), r.Int("iGroupList"));
         }
 

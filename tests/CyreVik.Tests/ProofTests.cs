@@ -19,9 +19,6 @@ namespace CyreVik.Tests
         public ProofTests(ServerFixture server)
         {
             this.server = server;
-            // Mono's WCF client waits for its answer on the UI thread when the forms' synchronization context is installed.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             Session.Start();
         }
 
@@ -67,8 +64,9 @@ namespace CyreVik.Tests
         {
             string styleNo = "ST" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string pic = styleNo + ".jpg";
-            Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + "DownloadFiles");
-            File.WriteAllBytes(AppDomain.CurrentDomain.BaseDirectory + "DownloadFiles/" + pic, new byte[] { 1, 2, 3 });
+            string file = AppDomain.CurrentDomain.BaseDirectory + "DownloadFiles/" + pic;
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            new System.Drawing.Bitmap(2, 2).Save(file, System.Drawing.Imaging.ImageFormat.Jpeg);
             var list = new ProofListFrm();
             list.Show();
             var frm = new ProofInputFrm(null, "");
@@ -96,7 +94,7 @@ namespace CyreVik.Tests
             Assert.Equal("普洗-->酵洗", proof["CraftNameList"]);
             Assert.Equal(2, server.Table("proofprocess").Select("ProofNo=" + no).Length);
             Assert.Single(server.Table("firstprocess").Select("Key='" + no + "' and Dilution=1.5"));
-            Assert.Equal(Convert.ToBase64String(new byte[] { 1, 2, 3 }), new TransWebServiceSoapClient().GetFileBinaryStr("proof\\" + pic));
+            Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(file)), new TransWebServiceSoapClient().GetFileBinaryStr("proof\\" + pic));
 
             OpenRow(list, "ProofNo", no);
             var reopened = (ProofInputFrm)Application.OpenForms["ProofInputFrm"];

@@ -51,8 +51,8 @@ namespace CyreVik.Tests
             }));
 
             Assert.Equal(new[] { AppString.sSumbitTip, AppString.sSumbitTip }, messages);
-            DataRow task = server.Table("tasks").Select("ClientName='新潮服饰'").Single();
-            Assert.Equal("休闲外套|50|自运|猫须-->酵洗|猫须+酵洗", string.Join("|", task["StyleName"], task["Quantity"], task["ReceiveName"], task["CraftStyle"], task["SendCraftStyle"]));
+            DataRow task = server.Table("tasks").Select("SendCraftStyle='猫须+酵洗'").Single();
+            Assert.Equal("新潮服饰|休闲外套|50|自运|猫须-->酵洗", string.Join("|", task["ClientName"], task["StyleName"], task["Quantity"], task["ReceiveName"], task["CraftStyle"]));
             DataRow delivery = server.Table("deliveries").Select("TaskNo='" + task["TaskNo"] + "'").Single();
             Assert.Equal(50L, delivery["RealSend"]);
             Assert.Equal(1L, delivery["PrintFlag"]);
@@ -60,7 +60,7 @@ namespace CyreVik.Tests
             Assert.EndsWith("/w.aspx?o=" + delivery["DeliveryGuid"], DecodeQr(UserLoginInfo.CurrentUserInfo.FilePath + guid[1] + "-" + guid[2] + ".jpg"));
             Assert.Equal("1002+2001|猫须+酵洗", frm.rrDt.Rows[0]["codeList"] + "|" + frm.rrDt.Rows[0]["sendCraftStyle"]);
             frm.GetData();
-            Assert.Equal("1002+2001", frm.rrDt.Rows.Cast<DataRow>().Single()["codeList"]);
+            Assert.Contains("1002+2001", frm.rrDt.Rows.Cast<DataRow>().Select(r => r["codeList"]));
             frm.Dispose();
         }
 

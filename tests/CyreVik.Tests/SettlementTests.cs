@@ -58,6 +58,115 @@ namespace CyreVik.Tests
             return server.Table("tasks").Select("TaskNo='" + taskNo + "'").Single();
         }
 
+        /// <summary>SettlementFrm1 loads its grids on another thread that comes back through Invoke.</summary>
+        static void Wait(Func<bool> done)
+        {
+            for (int i = 0; i < 600 && !done(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            Assert.True(done());
+        }
+
+        static SettlementFrm1 Settlement1(DateTime day)
+        {
+            var f = new SettlementFrm1();
+            f.Show();
+            Find<Label>(f, "lblClientGuid").Text = ClientGuid;
+            Find<DateTimePicker>(f, "dateTimePicker3").Value = day;
+            Find<DateTimePicker>(f, "dateTimePicker4").Value = day.AddHours(23);
+            return f;
+        }
+
+        static void Edit(Form f, DataGridView grid, int row, int col, object value)
+        {
+            Call(f, grid.Name + "_CellBeginEdit", grid, new DataGridViewCellCancelEventArgs(col, row));
+            grid.Rows[row].Cells[col].Value = value;
+            Call(f, grid.Name + "_CellEndEdit", grid, new DataGridViewCellEventArgs(col, row));
+        }
+
+        static object[] Cells(DataGridViewRow row, params int[] cols)
+        {
+            return cols.Select(i => row.Cells[i].Value).ToArray();
+        }
+
+        [Fact]
+        public void Settlement_summary_price_and_month_reach_the_tasks_and_the_detail_whose_crafts_can_change()
+        {
+            var day = new DateTime(2020, 1, 10);
+            string t1 = Deliver(day, 100, 2m, "1003", "石磨"), t2 = Deliver(day, 50, 2m, "1003", "石磨");
+            SettlementFrm1 f = Settlement1(day);
+            var summary = Find<DataGridView>(f, "dataGridView1");
+            Find<Button>(f, "button1").PerformClick();
+            Wait(() => summary.Rows.Count == 2);
+            Assert.Equal(new object[] { "", "长裤", "石磨", ClientName, 150L, 150L, 2.0, 300.0, t1 + "," + t2 }, Cells(summary.Rows[0], 0, 1, 2, 3, 4, 5, 6, 7, 8));
+
+            Edit(f, summary, 0, 6, 3.0);
+            Assert.Equal(new object[] { 450.0, 450.0 }, new[] { summary.Rows[0].Cells[7].Value, summary.Rows[1].Cells[7].Value });
+            Assert.Equal(new object[] { 3.0, 3.0 }, new[] { t1, t2 }.Select(t => Task(server, t)["UnitPrice"]));
+
+            string ym = DateTime.Now.AddMonths(-3).ToString("yyyy-MM");
+            Select(Find<ComboBox>(f, "cbxYearM"), ym);
+            Assert.Equal(new[] { AppString.sSumbitTip }, Dialogs.Run(() => Find<Button>(f, "button2").PerformClick()));
+            Assert.Equal(ym, summary.Rows[0].Cells[0].Value);
+            Assert.Equal(ym, Task(server, t2)["SettlementYear"] + "-" + ((long)Task(server, t2)["SettlementMonth"]).ToString("00"));
+
+            Find<CheckBox>(f, "checkBox1").Checked = true;
+            string report = null;
+            Dialogs.Run(() => Find<Button>(f, "btnPrint").PerformClick(), d =>
+            {
+                report = d.Text;
+                d.Close();
+            });
+            Assert.Equal("settleg.frx", report);
+
+            Find<TabControl>(f, "tabControl2").SelectedIndex = 1;
+            Find<TextBox>(f, "tbYearMonth").Text = ym;
+            Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
+            var detail = Find<DataGridView>(f, "dataGridView2");
+            Wait(() => detail.Rows.Count == 3);
+            Assert.Equal(new object[] { ym, t1, 100L, 3.0, 300.0, "1003" }, Cells(detail.Rows[0], 0, 1, 8, 10, 11, 13));
+            Assert.Equal(new object[] { t2, 50L, 150.0 }, Cells(detail.Rows[1], 1, 8, 11));
+
+            // Adding a craft (SelectCraftFrm, iFlag 3) and then replacing the first one (ProcessChangeFrm).
+            detail.CurrentCell = detail.Rows[0].Cells[1];
+            Assert.Equal(new[] { AppString.sSumbitTip }, Dialogs.Run(() => Call(f, "toolStripMenuItemEdit_Click", null, EventArgs.Empty), ReceiveTests.Later(d => ReceiveTests.TickCrafts(d, "2001"))));
+            Assert.Equal("石磨-->猫须", Task(server, t1)["CraftStyle"]);
+            Dialogs.Run(() => Call(f, "toolStripMenuItemChange_Click", null, EventArgs.Empty), d =>
+            {
+                Find<ComboBox>(d, "cbxNew").SelectedValue = "1002";
+                Find<Button>(d, "btnSave").PerformClick();
+            });
+            Assert.Equal("酵洗-->猫须", Task(server, t1)["CraftStyle"]);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Detail_price_goes_to_rows_of_the_same_crafts_by_their_own_quantity_and_a_month_is_checked()
+        {
+            var day = new DateTime(2020, 1, 14);
+            string t1 = Deliver(day, 100, 2m, "2001", "猫须"), t2 = Deliver(day, 40, 2m, "2001", "猫须"), t3 = Deliver(day, 10, 2m, "1001", "普洗");
+            SettlementFrm1 f = Settlement1(day);
+            Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
+            var detail = Find<DataGridView>(f, "dataGridView2");
+            Wait(() => detail.Rows.Count == 4);
+
+            Edit(f, detail, 0, 10, 2.5);
+            Assert.Equal(new object[] { 250.0, 100.0, 20.0, 370.0 }, detail.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[11].Value));
+            Assert.Equal(new object[] { 2.5, 2.5, 2.0 }, new[] { t1, t2, t3 }.Select(t => Task(server, t)["UnitPrice"]));
+
+            string ym = DateTime.Now.AddMonths(-6).ToString("yyyy-MM");
+            detail.CurrentCell = detail.Rows[2].Cells[1];
+            Edit(f, detail, 2, 0, ym);
+            Assert.Equal(ym, Task(server, t3)["SettlementYear"] + "-" + ((long)Task(server, t3)["SettlementMonth"]).ToString("00"));
+            detail.CurrentCell = detail.Rows[1].Cells[1];
+            foreach (string bad in new[] { "2021-13", DateTime.Now.AddYears(1).ToString("yyyy-MM"), "202109" })
+                Assert.Equal(new[] { "结账年月的格式不对，请检查，形如：2021-09" }, Dialogs.Run(() => Edit(f, detail, 1, 0, bad)));
+            Assert.Equal(0L, Task(server, t2)["SettlementYear"]);
+            f.Dispose();
+        }
+
         [Fact]
         public void Compensation_and_discount_are_saved_and_give_the_net_value()
         {
@@ -87,6 +196,15 @@ namespace CyreVik.Tests
             Find<Button>(f, "button1").PerformClick();
             Assert.Equal(new object[] { "330", 50.0, 20.0, "污渍" }, new[] { 2, 6, 7, 8 }.Select(i => grid.Rows[0].Cells[i].Value));
             Assert.Equal(new object[] { "合计", "330", 80L }, new[] { 1, 2, 3 }.Select(i => grid.Rows[1].Cells[i].Value));
+
+            grid.CurrentCell = grid.Rows[0].Cells[1];
+            object subTask = null;
+            Dialogs.Run(() => Call(f, "ViewToolStripMenuItem_Click", null, EventArgs.Empty), d =>
+            {
+                subTask = ((DataTable)Find<DataGridView>(d, "dataGridView1").DataSource).Rows[0]["TaskNo"];
+                d.Close();
+            });
+            Assert.Equal(taskNo, subTask);
 
             // The selected-cell sum adds the cells of columns 2 to 7 and skips the others, wherever they are.
             grid.ClearSelection();

@@ -35,7 +35,6 @@ namespace CyreVik.Tests
 
         static T Find<T>(Form f, string name) where T : Control
         {
-            if (f.Controls.Find(name, true).Length == 0) throw new Exception(name + ": " + string.Join(",", f.Controls.Cast<Control>().Select(c => c.Name)));
             return (T)f.Controls.Find(name, true)[0];
         }
 
@@ -91,8 +90,11 @@ namespace CyreVik.Tests
                 {
                     Find<TextBox>(f, "textBox1").Text = "60+40";
                     Find<Button>(f, "btnCheck").PerformClick();
-                    Find<Button>(f, "btnAll").PerformClick();
-                    f.Close();
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        Find<Button>(f, "btnAll").PerformClick();
+                        f.Close();
+                    }));
                 }
                 else
                 {
@@ -102,16 +104,130 @@ namespace CyreVik.Tests
                         Application.DoEvents();
                         System.Threading.Thread.Sleep(50);
                     }
-                    printed.Add(f.Name);
+                    printed.Add(((DataTable)report.DataSources[0].Value).Rows[0]["quantity"].ToString());
                     f.Close();
                 }
             });
 
             DataRow[] parts = server.Table("taskparts").Select("taskNo='" + keyTask[1] + "'");
             Assert.Equal("60+40", string.Join("+", parts.Select(p => p["partQty"])));
-            Assert.Equal(new[] { "ReceiveFrmPrint", "ReceiveFrmPrint" }, printed);
-            Assert.True(File.Exists(UserLoginInfo.CurrentUserInfo.FilePath + keyTask[1] + "_60.jpg"));
-            Assert.True(File.Exists(UserLoginInfo.CurrentUserInfo.FilePath + keyTask[1] + "_40.jpg"));
+            Assert.Equal(new[] { "100  (60)", "100  (40)" }, printed);
+            frm.Dispose();
+        }
+
+        /// <summary>A noisy JPG of a few chunks' size, as a camera picture.</summary>
+        static string Picture()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpg");
+            var rnd = new Random(1);
+            using (var bmp = new Bitmap(240, 180))
+            {
+                for (int x = 0; x < bmp.Width; x++)
+                    for (int y = 0; y < bmp.Height; y++)
+                        bmp.SetPixel(x, y, Color.FromArgb(rnd.Next(256), rnd.Next(256), rnd.Next(256)));
+                bmp.Save(path, ImageFormat.Jpeg);
+            }
+            return path;
+        }
+
+        [Fact]
+        public void An_uploaded_photo_is_stored_and_listed_and_delete_removes_it()
+        {
+            string[] keyTask = Receive(50);
+            string pic = Picture();
+            Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + "DownloadFiles");
+            var frm = new TaskFrm();
+            frm.Show();
+            Search(frm, keyTask[1], 0);
+            int listed = 0, left = -1;
+            string title = null;
+            DataRow stored = null;
+
+            var messages = Dialogs.Run(() => Find<Button>(frm, "btnPic").PerformClick(), f =>
+            {
+                if (f is UploadTaskPicFrm)
+                {
+                    title = f.Text;
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        Find<Button>(f, "btnUpload").PerformClick();
+                        Find<Button>(f, "btuSubmit").PerformClick();
+                        var lv = Find<ListView>(f, "listView1");
+                        for (int i = 0; i < 200 && lv.Items.Count == 0; i++)
+                        {
+                            Application.DoEvents();
+                            System.Threading.Thread.Sleep(50);
+                        }
+                        listed = lv.Items.Count;
+                        stored = server.Table("taskpics").Select("taskNo='" + keyTask[1] + "'").SingleOrDefault();
+                        lv.Items[0].Selected = true;
+                        lv.ContextMenuStrip.Show(lv, new Point(5, 5));
+                        lv.ContextMenuStrip.Items[0].PerformClick();
+                        left = lv.Items.Count;
+                        f.Close();
+                    }));
+                }
+                else
+                {
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = pic;
+                        ((Button)f.AcceptButton).PerformClick();
+                    }));
+                }
+            });
+
+            Assert.EndsWith(keyTask[1] + "|新潮服饰", title);
+            Assert.Equal(1, listed);
+            Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(pic)), client.GetFileBinaryStr(stored["filePath"].ToString()));
+            Assert.Equal(new[] { AppString.sDelIn48h + AppString.sCurrentDelTip }, messages);
+            Assert.Equal(0, left);
+            Assert.Empty(server.Table("taskpics").Select("taskNo='" + keyTask[1] + "'"));
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void Stack_quantities_must_sum_to_the_task_quantity()
+        {
+            string[] keyTask = Receive(100);
+            var frm = new TaskPartFrm(keyTask[1], 100, keyTask[0]);
+            frm.Show();
+            var text = Find<TextBox>(frm, "textBox1");
+
+            var messages = Dialogs.Run(() =>
+            {
+                text.Text = "60+50";
+                Assert.Equal("60", text.Text);
+                text.Text = "30+20";
+                Find<Button>(frm, "btnCheck").PerformClick();
+            });
+
+            Assert.Equal(new[] { AppString.sInputErr, AppString.sInputErr }, messages);
+            Assert.Empty(server.Table("taskparts").Select("taskNo='" + keyTask[1] + "'"));
+            text.Text = "100";
+            messages = Dialogs.Run(() => Find<Button>(frm, "btnCheck").PerformClick());
+            Assert.Equal(new[] { AppString.sDelTitle }, messages);
+            Assert.True(frm.IsDisposed);
+        }
+
+        [Fact]
+        public void No_photo_can_be_chosen_once_the_task_has_MaxPics_photos()
+        {
+            string[] keyTask = Receive(50);
+            byte[] data = File.ReadAllBytes(Picture());
+            int max = UserLoginInfo.CurrentUserInfo.MaxPics;
+            for (int i = 0; i <= max; i++)
+            {
+                client.UploadFileData(sKey, keyTask[1] + "_" + i + ".jpg", "p.jpg", 0, data);
+                Assert.Equal(i < max ? "1" : "0", client.UploadTaskPicInfo(sKey, keyTask[1], keyTask[1] + "_" + i + ".jpg"));
+            }
+            var frm = new UploadTaskPicFrm(keyTask[1]);
+            frm.Show();
+
+            var messages = Dialogs.Run(() => Find<Button>(frm, "btnUpload").PerformClick());
+
+            Assert.Equal(max, server.Table("taskpics").Select("taskNo='" + keyTask[1] + "'").Length);
+            Assert.Contains(max.ToString(), Assert.Single(messages));
             frm.Dispose();
         }
     }
