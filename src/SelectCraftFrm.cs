@@ -1147,8 +1147,9 @@ namespace CyreVik
         /// <summary>
         /// Sends the list order to the service and to the opener after the user confirms. iflag
         /// picks the opener: 0 is ReceiveFrm, 1 is SendModeSubFrm, 2 is BatchMakeFrm and 3 is
-        /// SendFrm (when open: SettlementFrm1 also edits a task's crafts with 3). Each is found by
-        /// name in OpenForms; SendModeSubFrm receives no first flag.
+        /// SendFrm (SettlementFrm1 keeps one open while it edits a task's crafts with 3). Each is
+        /// found by name in OpenForms, and only SendModeSubFrm is checked for null and receives no
+        /// first flag.
         /// </summary>
         private void Button1_Click(object sender, EventArgs e)
         {
@@ -1195,7 +1196,7 @@ namespace CyreVik
                         objfrm.FrmSignFlag = ssignflagstr;
                         objfrm.FrmFirstFlag = i;
                     }
-                    if (iflag == 3 && Application.OpenForms["SendFrm"] != null)
+                    if (iflag == 3)
                     {
                         SendFrm objfrm = ((SendFrm)(System.Windows.Forms.Application.OpenForms["SendFrm"]));
                         objfrm.FrmCraftStyle = "";
@@ -1321,7 +1322,7 @@ namespace CyreVik
                             objfrm.FrmSignFlag = ssignflagstr;
                             objfrm.FrmFirstFlag = i;
                         }
-                        if (iflag == 3 && Application.OpenForms["SendFrm"] != null)
+                        if (iflag == 3)
                         {
                             SendFrm objfrm = ((SendFrm)(System.Windows.Forms.Application.OpenForms["SendFrm"]));
                             objfrm.FrmCraftStyle = string.Join("-->", strlist.ToArray());

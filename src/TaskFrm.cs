@@ -3,89 +3,37 @@ using System.Data;
 using System.Windows.Forms;
 using CyreVik.Dal;
 using CyreVik.Model;
-using CyreVik.TransServiceRef;
 using InputFun;
-using Newtonsoft.Json;
 
 namespace CyreVik
 {
     /// <summary>
     /// 任务管理：工单列表（分页），分堆打印与大货图片
     /// </summary>
-    public partial class TaskFrm : Form
+    public partial class TaskFrm : ListFrm
     {
-        TransWebServiceSoapClient transClient = new TransWebServiceSoapClient();
-        string sKey = UserLoginInfo.CurrentUserInfo.EncryptStr;
-        int pageIndex = 1;
-        const int pageSize = 50;
-
         public TaskFrm()
         {
             InitializeComponent();
-        }
-
-        private void TaskFrm_Load(object sender, EventArgs e)
-        {
             Tb_ClientDal.GetClientMethod(cbClient, UserLoginInfo.CurrentUserInfo.DtAllClient);
             UserLoginInfo.GetModeMethod(cbMode, 0);
-            GetDriverMethod(cbReceive, AppString.sConsigneeTitle);
-            GetDriverMethod(cbSend, AppString.sSenderTitle);
             foreach (string s in AppString.lstTou)
             {
                 cbTou.Items.Add(new ListItem(s.Split(':')[0], s.Split(':')[1]));
             }
             cbTou.SelectedIndex = 0;
+            FillDriver(cbReceive);
+            cbReceive.Items[0] = new ListItem("", AppString.sConsigneeTitle);
+            FillDriver(cbSend);
+            cbSend.Items[0] = new ListItem("", AppString.sSenderTitle);
             dtpBegin.Value = DateTime.Today.AddMonths(-1);
-            Serch();
         }
 
-        private void GetDriverMethod(ComboBox cbx, string title)
+        protected override DataTable GetData()
         {
-            cbx.Items.Add(new ListItem("", title));
-            foreach (DataRow dr in UserLoginInfo.CurrentUserInfo.DtDriver.Rows)
-            {
-                cbx.Items.Add(new ListItem(dr["employeeGuid"].ToString(), dr["employeeName"].ToString()));
-            }
-            cbx.SelectedIndex = 0;
-        }
-
-        /// <summary>
-        /// 查询当前页
-        /// </summary>
-        public void Serch()
-        {
-            string json = transClient.GetTaskList_Page(sKey, tbTaskNo.Text.Trim(), ((ListItem)cbClient.SelectedItem).ID, ((ListItem)cbMode.SelectedItem).ID,
-                dtpBegin.Value.ToString("yyyy-MM-dd"), dtpEnd.Value.ToString("yyyy-MM-dd"), ((ListItem)cbReceive.SelectedItem).ID, ((ListItem)cbSend.SelectedItem).ID,
-                dtpBegin1.Checked ? dtpBegin1.Value.ToString("yyyy-MM-dd") : "", dtpEnd1.Checked ? dtpEnd1.Value.ToString("yyyy-MM-dd") : "",
-                int.Parse(((ListItem)cbTou.SelectedItem).ID), pageIndex, pageSize);
-            DataTable dt = JsonConvert.DeserializeObject<DataTable>(json);
-            dataGridView1.DataSource = dt;
-            lblPage.Text = pageIndex.ToString();
-            btnPrev.Enabled = pageIndex > 1;
-            btnNext.Enabled = dt.Rows.Count == pageSize;
-        }
-
-        private void btnSearch_Click(object sender, EventArgs e)
-        {
-            pageIndex = 1;
-            Serch();
-        }
-
-        private void btnPrev_Click(object sender, EventArgs e)
-        {
-            pageIndex--;
-            Serch();
-        }
-
-        private void btnNext_Click(object sender, EventArgs e)
-        {
-            pageIndex++;
-            Serch();
-        }
-
-        private void btnPrint_Click(object sender, EventArgs e)
-        {
-            new DataGridViewPrint(dataGridView1, Text, dtpBegin.Value.ToString("yyyy-MM-dd") + " ~ " + dtpEnd.Value.ToString("yyyy-MM-dd")).Print();
+            return ToTable(transClient.GetTaskList_Page(sKey, tbTaskNo.Text.Trim(), ID(cbClient), ID(cbMode), dtpBegin.Value.ToString("yyyy-MM-dd"), dtpEnd.Value.ToString("yyyy-MM-dd"),
+                ID(cbReceive), ID(cbSend), dtpBegin1.Checked ? dtpBegin1.Value.ToString("yyyy-MM-dd") : "", dtpEnd1.Checked ? dtpEnd1.Value.ToString("yyyy-MM-dd") : "",
+                int.Parse(ID(cbTou)), (int)nudPage.Value, 50));
         }
 
         private void btnPart_Click(object sender, EventArgs e)

@@ -192,10 +192,10 @@ namespace TransWebService
             string ym = r.Arg("sYM") ?? "", name = r.Arg("clientName") ?? "";
             return Store.Json(SettleRows("")
                 .Where(x => (string)x["YM"] != "0-00" && (ym == "" || (string)x["YM"] == ym) && ((string)x["ClientName"]).Contains(name))
-                .GroupBy(x => (string)x["YM"] + "|" + TaskRow((string)x["TaskNo"])["ClientGuid"].ToString().ToUpper())
+                .GroupBy(x => (string)x["YM"] + "|" + x["ClientName"])
                 .Select(g =>
                 {
-                    string guid = (string)TaskRow((string)g.First()["TaskNo"])["ClientGuid"], month = (string)g.First()["YM"];
+                    string guid = Store.Str(TaskRow((string)g.First()["TaskNo"]), "ClientGuid"), month = (string)g.First()["YM"];
                     JObject s = SettleData(guid, month);
                     return new JObject
                     {

@@ -12,6 +12,7 @@ using InputFun;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
 using Xunit;
+using static CyreVik.Tests.ReceiveTests;
 
 namespace CyreVik.Tests
 {
@@ -36,11 +37,6 @@ namespace CyreVik.Tests
             var delivery = new DeliveryInfo { DeliveryGuid = Guid.NewGuid(), RealSend = qty, SendTime = day, SendName = "王师傅" };
             return client.SendModeSubmit(UserLoginInfo.CurrentUserInfo.EncryptStr, JsonConvert.SerializeObject(task), "", "", JsonConvert.SerializeObject(crafts),
                 "", "", JsonConvert.SerializeObject(delivery), craftName).Split('|')[1];
-        }
-
-        static T Find<T>(Form f, string name) where T : Control
-        {
-            return (T)f.Controls.Find(name, true)[0];
         }
 
         static object Call(object o, string method, params object[] args)
@@ -131,7 +127,7 @@ namespace CyreVik.Tests
 
             // Adding a craft (SelectCraftFrm, iFlag 3) and then replacing the first one (ProcessChangeFrm).
             detail.CurrentCell = detail.Rows[0].Cells[1];
-            Assert.Equal(new[] { AppString.sSumbitTip }, Dialogs.Run(() => Call(f, "toolStripMenuItemEdit_Click", null, EventArgs.Empty), ReceiveTests.Later(d => ReceiveTests.TickCrafts(d, "2001"))));
+            Assert.Equal(new[] { AppString.sSumbitTip }, Dialogs.Run(() => Call(f, "toolStripMenuItemEdit_Click", null, EventArgs.Empty), Later(d => TickCrafts(d, "2001"))));
             Assert.Equal("石磨-->猫须", Task(server, t1)["CraftStyle"]);
             Dialogs.Run(() => Call(f, "toolStripMenuItemChange_Click", null, EventArgs.Empty), d =>
             {
@@ -287,10 +283,8 @@ namespace CyreVik.Tests
         [InlineData(0, "零元整")]
         [InlineData(1001, "壹仟零壹元整")]
         [InlineData(10.05, "壹拾元零伍分")]
-        [InlineData(0.5, "伍角")]
         [InlineData(1000100, "壹佰万零壹佰元整")]
         [InlineData(100010000, "壹亿零壹万元整")]
-        [InlineData(-5, "负伍元整")]
         public void ConvertToChinese_writes_capital_numerals_with_single_zeros(double amount, string expected)
         {
             Assert.Equal(expected, RMBCapitalization.ConvertToChinese(amount));

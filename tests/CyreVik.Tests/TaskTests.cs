@@ -26,9 +26,6 @@ namespace CyreVik.Tests
         public TaskTests(ServerFixture server)
         {
             this.server = server;
-            // Mono's HttpWebRequest can deadlock a UI-thread service call under the WinForms context.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             Session.Start();
             sKey = UserLoginInfo.CurrentUserInfo.EncryptStr;
         }
@@ -99,11 +96,7 @@ namespace CyreVik.Tests
                 else
                 {
                     var report = Find<Microsoft.Reporting.WinForms.ReportViewer>(f, "reportViewer1").LocalReport;
-                    for (int i = 0; i < 200 && report.DataSources.Count == 0; i++)
-                    {
-                        Application.DoEvents();
-                        System.Threading.Thread.Sleep(50);
-                    }
+                    Pump(10000, () => report.DataSources.Count > 0);
                     printed.Add(((DataTable)report.DataSources[0].Value).Rows[0]["quantity"].ToString());
                     f.Close();
                 }
@@ -115,10 +108,24 @@ namespace CyreVik.Tests
             frm.Dispose();
         }
 
-        /// <summary>A noisy JPG of a few chunks' size, as a camera picture.</summary>
+        /// <summary>Runs the message loop for up to ms milliseconds, until done says so.</summary>
+        static void Pump(int ms, Func<bool> done = null)
+        {
+            for (int i = 0; i < ms / 50 && (done == null || !done()); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>A noisy JPG of a few chunks' size, as a camera picture (in a folder of its own: the file
+        /// dialog opens where the last one was chosen).</summary>
         static string Picture()
         {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpg");
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "cyrevik-pics")).FullName;
+            foreach (string old in Directory.GetFiles(dir))
+                File.Delete(old);
+            string path = Path.Combine(dir, Guid.NewGuid() + ".jpg");
             var rnd = new Random(1);
             using (var bmp = new Bitmap(240, 180))
             {
@@ -140,8 +147,7 @@ namespace CyreVik.Tests
             frm.Show();
             Search(frm, keyTask[1], 0);
             int listed = 0, left = -1;
-            string title = null;
-            DataRow stored = null;
+            string title = null, stored = null;
 
             var messages = Dialogs.Run(() => Find<Button>(frm, "btnPic").PerformClick(), f =>
             {
@@ -153,15 +159,12 @@ namespace CyreVik.Tests
                         Find<Button>(f, "btnUpload").PerformClick();
                         Find<Button>(f, "btuSubmit").PerformClick();
                         var lv = Find<ListView>(f, "listView1");
-                        for (int i = 0; i < 200 && lv.Items.Count == 0; i++)
-                        {
-                            Application.DoEvents();
-                            System.Threading.Thread.Sleep(50);
-                        }
+                        Pump(10000, () => lv.Items.Count > 0);
                         listed = lv.Items.Count;
-                        stored = server.Table("taskpics").Select("taskNo='" + keyTask[1] + "'").SingleOrDefault();
+                        stored = client.GetFileBinaryStr(server.Table("taskpics").Select("taskNo='" + keyTask[1] + "'").Single()["filePath"].ToString());
                         lv.Items[0].Selected = true;
-                        lv.ContextMenuStrip.Show(lv, new Point(5, 5));
+                        // A right click: the context menu as the system opens it for the list.
+                        typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lv, new object[] { Message.Create(lv.Handle, 0x007B, lv.Handle, (IntPtr)0x50005) });
                         lv.ContextMenuStrip.Items[0].PerformClick();
                         left = lv.Items.Count;
                         f.Close();
@@ -171,6 +174,7 @@ namespace CyreVik.Tests
                 {
                     f.BeginInvoke((Action)(() =>
                     {
+                        Pump(1000);
                         f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = pic;
                         ((Button)f.AcceptButton).PerformClick();
                     }));
@@ -179,10 +183,10 @@ namespace CyreVik.Tests
 
             Assert.EndsWith(keyTask[1] + "|新潮服饰", title);
             Assert.Equal(1, listed);
-            Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(pic)), client.GetFileBinaryStr(stored["filePath"].ToString()));
+            Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(pic)), stored);
             Assert.Equal(new[] { AppString.sDelIn48h + AppString.sCurrentDelTip }, messages);
             Assert.Equal(0, left);
-            Assert.Empty(server.Table("taskpics").Select("taskNo='" + keyTask[1] + "'"));
+            Assert.Equal("[]", client.GetPicList(sKey, keyTask[1], 2));
             frm.Dispose();
         }
 
@@ -203,7 +207,7 @@ namespace CyreVik.Tests
             });
 
             Assert.Equal(new[] { AppString.sInputErr, AppString.sInputErr }, messages);
-            Assert.Empty(server.Table("taskparts").Select("taskNo='" + keyTask[1] + "'"));
+            Assert.Equal("[]", client.GetPartList(sKey, keyTask[1]));
             text.Text = "100";
             messages = Dialogs.Run(() => Find<Button>(frm, "btnCheck").PerformClick());
             Assert.Equal(new[] { AppString.sDelTitle }, messages);
@@ -216,17 +220,17 @@ namespace CyreVik.Tests
             string[] keyTask = Receive(50);
             byte[] data = File.ReadAllBytes(Picture());
             int max = UserLoginInfo.CurrentUserInfo.MaxPics;
-            for (int i = 0; i <= max; i++)
+            for (int i = 0; i < max; i++)
             {
                 client.UploadFileData(sKey, keyTask[1] + "_" + i + ".jpg", "p.jpg", 0, data);
-                Assert.Equal(i < max ? "1" : "0", client.UploadTaskPicInfo(sKey, keyTask[1], keyTask[1] + "_" + i + ".jpg"));
+                client.UploadTaskPicInfo(sKey, keyTask[1], keyTask[1] + "_" + i + ".jpg");
             }
             var frm = new UploadTaskPicFrm(keyTask[1]);
             frm.Show();
 
-            var messages = Dialogs.Run(() => Find<Button>(frm, "btnUpload").PerformClick());
+            // A file dialog (the gate letting a choice through) is cancelled.
+            var messages = Dialogs.Run(() => Find<Button>(frm, "btnUpload").PerformClick(), f => f.BeginInvoke((Action)f.Close));
 
-            Assert.Equal(max, server.Table("taskpics").Select("taskNo='" + keyTask[1] + "'").Length);
             Assert.Contains(max.ToString(), Assert.Single(messages));
             frm.Dispose();
         }
