@@ -82,6 +82,7 @@ namespace CyreVik
             this.btnPic.Click += new System.EventHandler(this.btnPic_Click);
             this.panelFilter.Size = new System.Drawing.Size(1000, 66);
             this.panelFilter.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.tbTaskNo, this.cbClient, this.cbMode, this.cbTou, this.cbReceive, this.cbSend, this.label2, this.dtpBegin, this.dtpEnd, this.label3, this.dtpBegin1, this.dtpEnd1, this.label4, this.nudPage, this.btnSearch, this.btnPrint, this.btnPart, this.btnPic });
+            this.panelFilter.SetFlowBreak(this.dtpEnd, true);
             this.ClientSize = new System.Drawing.Size(1000, 500);
             this.Name = "TaskFrm";
             this.Text = "任务管理";
