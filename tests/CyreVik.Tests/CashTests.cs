@@ -17,9 +17,6 @@ namespace CyreVik.Tests
         public CashTests(ServerFixture server)
         {
             this.server = server;
-            // Mono's WCF client waits for its answer on the UI thread when the forms' synchronization context is installed.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             Session.Start();
         }
 

@@ -18,8 +18,6 @@ namespace CyreVik.Tests
         public ProcessCardTests(ServerFixture server)
         {
             this.server = server;
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             Session.Start();
         }
 

@@ -20,8 +20,6 @@ namespace CyreVik.Tests
         public ReceiveTests(ServerFixture server)
         {
             this.server = server;
-            // Under Mono a synchronous service call can wait forever on the forms' synchronization context.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
             Session.Start();
         }
 

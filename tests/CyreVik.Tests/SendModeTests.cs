@@ -16,7 +16,6 @@ namespace CyreVik.Tests
         public SendModeTests(ServerFixture server)
         {
             this.server = server;
-            WindowsFormsSynchronizationContext.AutoInstall = false;
             Session.Start();
         }
 
