@@ -152,7 +152,7 @@ namespace CyreVik.Tests
             DataRow driver = user.DtDriver.Rows[1];
             var task = new TaskInfo
             {
-                ClientGuid = "DD7F32EA-43EB-41D4-903A-9FC6F34D997B", ClientName = "华美制衣", ClientNo = no, StyleName = "牛仔长裤", Quantity = 100,
+                ClientGuid = "dd7f32ea-43eb-41d4-903a-9fc6f34d997b", ClientName = "华美制衣", ClientNo = no, StyleName = "牛仔长裤", Quantity = 100,
                 AcceptTime = DateTime.Now, ReceiveGuid = Guid.Parse(driver["employeeGuid"].ToString()), ReceiveName = driver["employeeName"].ToString(),
                 ModeGuid = "B73CAA37-50DD-4B86-9301-28746926D16A", UserName = user.UserName
             };

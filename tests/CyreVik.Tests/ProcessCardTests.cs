@@ -64,7 +64,7 @@ namespace CyreVik.Tests
 
             Assert.Equal(new[] { AppString.sSumbitTip, AppString.sSuccess }, messages);
             DataRow card = server.Table("processcards").Select("ybkh='YB-T1'").Single();
-            Assert.Equal("DD7F32EA-43EB-41D4-903A-9FC6F34D997B", card["clientGuid"]);
+            Assert.Equal("dd7f32ea-43eb-41d4-903a-9fc6f34d997b", card["clientGuid"]);
             Assert.Equal("华美制衣", card["clientName"]);
             Assert.Equal("大货|长裤|牛仔布", card["title1"] + "|" + card["ks"] + "|" + card["bz"]);
             Assert.Equal("1001+3001|普洗+烘干", card["CraftCodeList"] + "|" + card["CraftNameList"]);

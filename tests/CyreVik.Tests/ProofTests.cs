@@ -104,6 +104,7 @@ namespace CyreVik.Tests
                 System.Threading.Thread.Sleep(20);
             }
             Assert.Equal("20", F<TextBox>(reopened, "tbQuantity").Text);
+            Assert.Equal(1, F<ComboBox>(reopened, "cbxClient").SelectedIndex);
             Assert.Equal("普洗-->酵洗", F<TextBox>(reopened, "tbxCraftNameList").Text);
             Assert.Equal(1, F<ListView>(reopened, "listView_All").Items.Count);
             Assert.EndsWith(pic, F<PictureBox>(reopened, "pictureBox1").ImageLocation);

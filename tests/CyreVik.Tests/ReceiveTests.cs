@@ -112,7 +112,7 @@ namespace CyreVik.Tests
 
             Assert.Equal(new[] { AppString.sSumbitTip }, messages);
             DataRow task = server.Table("tasks").Select("ClientNo='K-100'").Single();
-            Assert.Equal("DD7F32EA-43EB-41D4-903A-9FC6F34D997B|华美制衣|牛仔长裤|红色|300", string.Join("|", task["ClientGuid"], task["ClientName"], task["StyleName"], task["Brand"], task["Quantity"]));
+            Assert.Equal("dd7f32ea-43eb-41d4-903a-9fc6f34d997b|华美制衣|牛仔长裤|红色|300", string.Join("|", task["ClientGuid"], task["ClientName"], task["StyleName"], task["Brand"], task["Quantity"]));
             Assert.Equal("普洗-->猫须|急|王强|1", string.Join("|", task["CraftStyle"], task["SignFlag"], task["ReceiveName"], task["PrintFlag"]));
             string taskNo = task["TaskNo"].ToString();
             Assert.Equal(new[] { "1001", "2001" }, server.Table("taskcrafts").Select("TaskNo='" + taskNo + "'").Select(r => r["c"].ToString()));

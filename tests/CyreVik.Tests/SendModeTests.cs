@@ -66,7 +66,7 @@ namespace CyreVik.Tests
         [Fact]
         public void SendModeSubFrm_reads_back_the_factory_client_no_and_driver_pickers()
         {
-            var sub = new SendModeSubFrm("2AE8A751-B210-42E3-8EBE-7DAE539C25CB", "新潮服饰", "", "", "", "", "", "K1,K2");
+            var sub = new SendModeSubFrm("2ae8a751-b210-42e3-8ebe-7dae539c25cb", "新潮服饰", "", "", "", "", "", "K1,K2");
             sub.Show();
 
             Dialogs.Run(() =>

@@ -19,7 +19,7 @@ namespace CyreVik.Tests
     [Collection("server")]
     public class SettlementTests
     {
-        const string ClientGuid = "2AE8A751-B210-42E3-8EBE-7DAE539C25CB", ClientName = "新潮服饰";
+        const string ClientGuid = "2ae8a751-b210-42e3-8ebe-7dae539c25cb", ClientName = "新潮服饰";
         readonly ServerFixture server;
         readonly TransWebServiceSoapClient client = new TransWebServiceSoapClient();
 

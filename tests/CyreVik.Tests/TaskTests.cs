@@ -18,7 +18,7 @@ namespace CyreVik.Tests
     [Collection("server")]
     public class TaskTests
     {
-        const string Client = "2AE8A751-B210-42E3-8EBE-7DAE539C25CB", Driver = "52A3FD72-B16F-4575-ACDE-B1A37CA6D35A";
+        const string Client = "2ae8a751-b210-42e3-8ebe-7dae539c25cb", Driver = "52A3FD72-B16F-4575-ACDE-B1A37CA6D35A";
         readonly ServerFixture server;
         readonly TransWebServiceSoapClient client = new TransWebServiceSoapClient();
         readonly string sKey;
