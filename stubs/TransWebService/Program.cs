@@ -137,6 +137,10 @@ namespace TransWebService
         static void Send(HttpListenerContext ctx, int status, string contentType, byte[] body)
         {
             ctx.Response.StatusCode = status;
+            // One connection a call: through its proxy setting the client reads Proxy-Connection, not Connection,
+            // and would send its next call on a connection the listener has closed.
+            ctx.Response.KeepAlive = false;
+            ctx.Response.AddHeader("Proxy-Connection", "close");
             ctx.Response.ContentType = contentType;
             ctx.Response.ContentLength64 = body.Length;
             ctx.Response.OutputStream.Write(body, 0, body.Length);

@@ -156,18 +156,24 @@ namespace CyreVik.Tests
                     title = f.Text;
                     f.BeginInvoke((Action)(() =>
                     {
-                        Find<Button>(f, "btnUpload").PerformClick();
-                        Find<Button>(f, "btuSubmit").PerformClick();
-                        var lv = Find<ListView>(f, "listView1");
-                        Pump(10000, () => lv.Items.Count > 0);
-                        listed = lv.Items.Count;
-                        stored = client.GetFileBinaryStr(server.Table("taskpics").Select("taskNo='" + keyTask[1] + "'").Single()["filePath"].ToString());
-                        lv.Items[0].Selected = true;
-                        // A right click: the context menu as the system opens it for the list.
-                        typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lv, new object[] { Message.Create(lv.Handle, 0x007B, lv.Handle, (IntPtr)0x50005) });
-                        lv.ContextMenuStrip.Items[0].PerformClick();
-                        left = lv.Items.Count;
-                        f.Close();
+                        try
+                        {
+                            Find<Button>(f, "btnUpload").PerformClick();
+                            Find<Button>(f, "btuSubmit").PerformClick();
+                            var lv = Find<ListView>(f, "listView1");
+                            Pump(10000, () => lv.Items.Count > 0);
+                            listed = lv.Items.Count;
+                            stored = client.GetFileBinaryStr(server.Table("taskpics").Select("taskNo='" + keyTask[1] + "'").Single()["filePath"].ToString());
+                            lv.Items[0].Selected = true;
+                            // A right click: the context menu as the system opens it for the list.
+                            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lv, new object[] { Message.Create(lv.Handle, 0x007B, lv.Handle, (IntPtr)0x50005) });
+                            lv.ContextMenuStrip.Items[0].PerformClick();
+                            left = lv.Items.Count;
+                        }
+                        finally
+                        {
+                            f.Close();
+                        }
                     }));
                 }
                 else
