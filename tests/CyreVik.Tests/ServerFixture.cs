@@ -2,10 +2,12 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using Newtonsoft.Json;
 using Xunit;
 
@@ -87,6 +89,14 @@ namespace CyreVik.Tests
 
         public void Dispose()
         {
+            // The forms the tests left open go now, and their fonts are finalized here: libgdiplus may free a font twice when
+            // Mono finalizes everything at the test domain's unload, which crashes the test host after a green run.
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             if (!process.HasExited)
             {
                 process.Kill();
