@@ -51,11 +51,11 @@ namespace TransWebService
             return Store.Table("deliveries").Where(d => Store.Str(d, "TaskNo") == taskNo).ToList();
         }
 
-        /// <summary>One settlement row a delivered task (of the client, or of all for ""), in the detail grid's column order.</summary>
-        static List<JObject> SettleRows(string clientGuid)
+        /// <summary>One settlement row a delivered task (of the clients "guid,guid,...", or of all for ""), in the detail grid's column order.</summary>
+        static List<JObject> SettleRows(string clientGuids)
         {
             var rows = new List<JObject>();
-            foreach (JObject t in Store.Table("tasks").Where(t => string.IsNullOrEmpty(clientGuid) || SameGuid(Store.Str(t, "ClientGuid"), clientGuid)))
+            foreach (JObject t in Store.Table("tasks").Where(t => string.IsNullOrEmpty(clientGuids) || clientGuids.Split(',').Any(g => SameGuid(Store.Str(t, "ClientGuid"), g))))
             {
                 string taskNo = Store.Str(t, "TaskNo");
                 List<JObject> ds = TaskDeliveries(taskNo);

@@ -69,7 +69,8 @@ namespace CyreVik.Tests
         {
             var f = new SettlementFrm1();
             f.Show();
-            Find<Label>(f, "lblClientGuid").Text = ClientGuid;
+            // Two clients, as SelectClientMultiple returns them.
+            Find<Label>(f, "lblClientGuid").Text = ClientGuid + ",dd7f32ea-43eb-41d4-903a-9fc6f34d997b";
             Find<DateTimePicker>(f, "dateTimePicker3").Value = day;
             Find<DateTimePicker>(f, "dateTimePicker4").Value = day.AddHours(23);
             return f;
