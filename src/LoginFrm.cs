@@ -54,6 +54,8 @@ namespace CyreVik
                         driveName = "C:";
                     }
                     UserLoginInfo.CurrentUserInfo.FilePath = driveName + "\\qrimg\\";
+                    // Off Windows there is no drive: the pictures go to a folder of the program's own.
+                    if (Path.DirectorySeparatorChar != '\\') UserLoginInfo.CurrentUserInfo.FilePath = AppDomain.CurrentDomain.BaseDirectory + "qrimg" + Path.DirectorySeparatorChar;
                     try
                     {
                         if (!Directory.Exists(UserLoginInfo.CurrentUserInfo.FilePath))
@@ -73,6 +75,7 @@ namespace CyreVik
                     {
                         driveName = "C:";
                         UserLoginInfo.CurrentUserInfo.FilePath = driveName + "\\qrimg\\";
+                        if (Path.DirectorySeparatorChar != '\\') UserLoginInfo.CurrentUserInfo.FilePath = AppDomain.CurrentDomain.BaseDirectory + "qrimg" + Path.DirectorySeparatorChar;
                         if (!Directory.Exists(UserLoginInfo.CurrentUserInfo.FilePath))
                         {
 

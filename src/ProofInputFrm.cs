@@ -735,6 +735,8 @@ namespace CyreVik
             // This index is one past the last position, so when the edit form later sets LvItem,
             // the new step is appended rather than replacing an existing one.
             int index = listView_All.Items.Count + 1;
+            // The first codes again when FirstCodeFrm has saved one since.
+            CraftMethod();
             PresciptionFrm frmPform = new PresciptionFrm(UserLoginInfo.CurrentUserInfo.DtPreCraftList, UserLoginInfo.CurrentUserInfo.DtPreRawList, null, index);
             frmPform.StartPosition = FormStartPosition.CenterScreen;
             frmPform.TopMost = true;
@@ -751,6 +753,8 @@ namespace CyreVik
             string[] s = vItem.Split('|');
             FirstProcess model = FirstProduct.FormatMethod("", s);
 
+            // The first codes again when FirstCodeFrm has saved one since.
+            CraftMethod();
             PresciptionFrm frmPform = new PresciptionFrm(UserLoginInfo.CurrentUserInfo.DtPreCraftList, UserLoginInfo.CurrentUserInfo.DtPreRawList, model, index);
             frmPform.StartPosition = FormStartPosition.CenterScreen;
             frmPform.TopMost = true;

@@ -49,7 +49,8 @@ namespace CyreVik
 
         protected virtual Form OpenForm(DataRow row)
         {
-            return new ProofInputFrm(Proof(row), "");
+            ProofingInfo proof = Proof(row);
+            return new ProofInputFrm(proof, proof.TaskNoList);
         }
 
         private void BtnSearch_Click(object sender, EventArgs e)

@@ -39,7 +39,8 @@ namespace CyreVik
             {
                 list.Add(item.ID);
             }
-            ((ProofInputFrm)Owner).FrmSelectTaskNoList = string.Join(",", list);
+            // Shown with ShowDialog(this) from an MDI child, Mono makes the main window the owner: the caller is its active child.
+            ((ProofInputFrm)(Owner as ProofInputFrm ?? Owner.ActiveMdiChild)).FrmSelectTaskNoList = string.Join(",", list);
             Close();
         }
     }

@@ -113,8 +113,7 @@ namespace CyreVik
             {
                 if (checkedListBox1.GetItemChecked(i))
                 {
-                    // Selecting the item makes SelectedValue return its ClientGuid. It also raises
-                    // SelectedIndexChanged, which rebuilds nameValue from every checked item.
+                    // Selecting the item makes SelectedValue return its ClientGuid.
                     this.checkedListBox1.SetSelected(i, true);
                     str = str + (string.IsNullOrEmpty(str) ? "" : ",") + this.checkedListBox1.SelectedValue.ToString();
                 }
@@ -123,6 +122,8 @@ namespace CyreVik
             // The result is a comma-separated list of ClientGuid values in list order, or an empty
             // string if nothing is checked.
             this.guidValue = str;
+            // nameValue from every checked item, whether or not SetSelected changed the selection.
+            checkedListBox1_SelectedIndexChanged(sender, e);
 
             DialogResult = DialogResult.OK;
         }
@@ -141,9 +142,6 @@ namespace CyreVik
                 str = str + (string.IsNullOrEmpty(str) ? "" : ",") + this.checkedListBox1.GetItemText(this.checkedListBox1.CheckedItems[i]);
             }
             this.labDriver.Text = str;
-
-            // nameValue changes only when the selection changes, so it can stay null if the user
-            // confirms without clicking the list.
             this.nameValue = str;
         }
 

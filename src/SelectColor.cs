@@ -226,9 +226,7 @@ namespace CyreVik
                         }
                         for (int i = 0; i < checkedListBox1.Items.Count; i++)
                         {
-                            // Matches the new entry against column 3, and not against cName in
-                            // column 1.
-                            string cName = (checkedListBox1.Items[i] as System.Data.DataRowView).Row[3].ToString();
+                            string cName = (checkedListBox1.Items[i] as System.Data.DataRowView).Row[1].ToString();
                             if (sColorValue == cName)
                             {
                                 this.checkedListBox1.SetItemChecked(i, true);

@@ -114,7 +114,8 @@ namespace CyreVik
         /// <param name="bData"></param>
         private void UploadData(string DesFileName, string SouFileName, int StartPos, byte[] bData)
         {
-            transClient.UploadFileData(sKey, DesFileName, SouFileName, StartPos, bData);
+            // One call at a time on the form's one client: Mono's WCF races on the first concurrent calls of an operation.
+            lock (transClient) transClient.UploadFileData(sKey, DesFileName, SouFileName, StartPos, bData);
         }
         /// <summary>
         /// 判断文件名是否位于下载目录内
@@ -584,6 +585,7 @@ namespace CyreVik
                                     // The local file is copied into the cache under the alias name
                                     // and a thumbnail is made at scale dp (0.2). This lets the new
                                     // photo show in listView1 without a download.
+                                    Directory.CreateDirectory(sFilePath);
                                     System.IO.File.Copy(item.Name, sFilePath + aliasname, true);
                                     CyreVik.Dal.ImageClass imgClass = new ImageClass(sFilePath + aliasname);
                                     imgClass.GetReducedImage(dp, sFilePath + "s_" + aliasname);

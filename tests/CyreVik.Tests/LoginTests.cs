@@ -46,7 +46,7 @@ namespace CyreVik.Tests
 
         /// <summary>Shows the form as Program does, types code and password, clicks login; a form still open after
         /// the click is closed. Returns the message boxes shown and whether the form stayed open.</summary>
-        static List<string> Login(LoginFrm lf, string code, string pass, out bool stayed)
+        internal static List<string> Login(LoginFrm lf, string code, string pass, out bool stayed)
         {
             bool open = false;
             var messages = Dialogs.Run(() => lf.ShowDialog(), f => Later(f, () =>

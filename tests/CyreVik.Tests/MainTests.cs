@@ -38,6 +38,8 @@ namespace CyreVik.Tests
         public void Refresh_reloads_the_caches_with_pinyin_columns()
         {
             Session.Start();
+            // The picture folder where the login puts it.
+            LoginTests.Login(new LoginFrm(), Session.Code, Session.Password, out _);
             var user = UserLoginInfo.CurrentUserInfo;
             user.DtAllCraftList = null;
             using (var main = new MainFrm())
@@ -45,6 +47,7 @@ namespace CyreVik.Tests
                 var messages = Dialogs.Run(() => Field<ToolStripMenuItem>(main, "RefreshToolStripMenuItem").PerformClick());
                 Assert.Equal(new[] { AppString.sSuccess }, messages);
             }
+            Assert.True(Directory.Exists(user.FilePath));
             DataRow craft = user.DtAllCraftList.Select("CraftStyle='酵洗'").Single();
             Assert.Equal("jx", craft["spy"]);
             Assert.Equal("jiaoxi", craft["qpy"]);

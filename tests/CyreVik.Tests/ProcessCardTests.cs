@@ -51,8 +51,10 @@ namespace CyreVik.Tests
             {
                 if (f is SelectClientMultiple)
                 {
+                    // The user clicks the row, then ticks it.
                     var clb = Find<CheckedListBox>(f, "checkedListBox1");
-                    clb.SetItemChecked(clb.Items.Cast<DataRowView>().ToList().FindIndex(r => r["ClientName"].ToString() == "华美制衣"), true);
+                    clb.SelectedIndex = clb.Items.Cast<DataRowView>().ToList().FindIndex(r => r["ClientName"].ToString() == "华美制衣");
+                    clb.SetItemChecked(clb.SelectedIndex, true);
                 }
                 else
                 {
@@ -73,6 +75,28 @@ namespace CyreVik.Tests
             DataTable rows = Grid(list);
             Assert.Contains(card["keyId"], rows.AsEnumerable().Select(r => r["keyId"]));
             Assert.DoesNotContain(1L, rows.AsEnumerable().Select(r => r["keyId"]));
+
+            // The admin of the seed reopens the card from the list and may delete its pictures.
+            var grid = Find<DataGridView>(list, "dataGridView1");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["keyId"].Value.Equals(card["keyId"])).Cells["keyId"];
+            string reopened = null;
+            bool canDelete = false;
+            Dialogs.Run(() => Find<Button>(list, "btnEdit").PerformClick(), f =>
+            {
+                if (f is ProcessCardPic)
+                {
+                    canDelete = Find<Button>(f, "btnDel").Visible;
+                    f.Close();
+                }
+                else f.BeginInvoke((Action)(() =>
+                {
+                    reopened = Find<TextBox>(f, "ybkh").Text;
+                    Find<Button>(f, "btuUpload").PerformClick();
+                    f.Close();
+                }));
+            });
+            Assert.Equal("YB-T1", reopened);
+            Assert.True(canDelete);
             list.Dispose();
         }
 

@@ -67,18 +67,28 @@ namespace CyreVik.Tests
             string file = AppDomain.CurrentDomain.BaseDirectory + "DownloadFiles/" + pic;
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             new System.Drawing.Bitmap(2, 2).Save(file, System.Drawing.Imaging.ImageFormat.Jpeg);
-            var list = new ProofListFrm();
+            var main = new Form { IsMdiContainer = true };
+            main.Show();
+            var list = new ProofListFrm { MdiParent = main };
             list.Show();
             var frm = new ProofInputFrm(null, "");
             frm.Show();
-            Fill(frm, "20");
+            Fill(frm, "20", "123456789");
             F<TextBox>(frm, "tbStyleNumber").Text = styleNo;
             F<TextBox>(frm, "tbOrderPrice").Text = "3.5";
             frm.ListPic = new List<PicInfo> { new PicInfo { filePath = pic, addTime = DateTime.Now.AddYears(1).ToString("yyyy-MM-dd") } };
             Dialogs.Run(() => Click(frm, "btnSelect"), PickCrafts);
+            // A first code saved now (FirstCodeFrm) is offered by Add Step.
+            var codes = new FirstCodeFrm();
+            codes.Show();
+            F<TextBox>(codes, "tbCode").Text = styleNo;
+            F<TextBox>(codes, "tbName").Text = "初检" + styleNo;
+            Click(codes, "btnSave");
+            codes.Dispose();
             Dialogs.Run(() => Click(frm, "button1"), d =>
             {
-                d.Controls.OfType<ComboBox>().First().SelectedIndex = 1;
+                var craft = d.Controls.OfType<ComboBox>().First();
+                craft.SelectedItem = craft.Items.Cast<InputFun.ListItem>().First(i => i.ID == styleNo);
                 d.Controls.OfType<ComboBox>().Last().SelectedIndex = 1;
                 d.Controls.OfType<TextBox>().First().Text = "1.5";
                 d.Controls.OfType<TextBox>().Last().Text = "2";
@@ -93,7 +103,7 @@ namespace CyreVik.Tests
             string no = proof["ProofNo"].ToString();
             Assert.Equal("普洗-->酵洗", proof["CraftNameList"]);
             Assert.Equal(2, server.Table("proofprocess").Select("ProofNo=" + no).Length);
-            Assert.Single(server.Table("firstprocess").Select("Key='" + no + "' and Dilution=1.5"));
+            Assert.Single(server.Table("firstprocess").Select("Key='" + no + "' and Dilution=1.5 and CraftCode='" + styleNo + "'"));
             Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(file)), new TransWebServiceSoapClient().GetFileBinaryStr("proof\\" + pic));
 
             OpenRow(list, "ProofNo", no);
@@ -108,8 +118,20 @@ namespace CyreVik.Tests
             Assert.Equal("普洗-->酵洗", F<TextBox>(reopened, "tbxCraftNameList").Text);
             Assert.Equal(1, F<ListView>(reopened, "listView_All").Items.Count);
             Assert.EndsWith(pic, F<PictureBox>(reopened, "pictureBox1").ImageLocation);
+            Assert.Equal("123456789", F<TextBox>(reopened, "tbTaskNo").Text);
+
+            // The task picker, shown from the MDI child, writes the ticked tasks back to it.
+            string task = new TransWebServiceSoapClient().TaskSendData("k", Newtonsoft.Json.JsonConvert.SerializeObject(new TaskInfo { ClientName = "华美制衣", Quantity = 5, AcceptTime = DateTime.Now }), "[]").Split('|')[1];
+            Dialogs.Run(() => Click(reopened, "btnSelectTaskNo"), d =>
+            {
+                var box = d.Controls.OfType<CheckedListBox>().First();
+                box.SetItemChecked(box.Items.Cast<InputFun.ListItem>().ToList().FindIndex(i => i.ID == task), true);
+                Click(d, "btnOK");
+            });
+            Assert.Equal(task, F<TextBox>(reopened, "tbTaskNo").Text);
             reopened.Dispose();
             list.Dispose();
+            main.Dispose();
         }
 
         [Theory]

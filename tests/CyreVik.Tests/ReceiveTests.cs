@@ -98,8 +98,6 @@ namespace CyreVik.Tests
                 {
                     Find<TextBox>(f, "tbNewColor").Text = "红色";
                     Find<Button>(f, "btnAddNew").PerformClick();
-                    var colors = Find<CheckedListBox>(f, "checkedListBox1");
-                    colors.SetItemChecked(colors.Items.Cast<DataRowView>().ToList().FindIndex(r => r["cName"].ToString() == "红色"), true);
                     Find<Button>(f, "button1").PerformClick();
                 }
                 if (f is SelectCraftFrm)

@@ -32,7 +32,7 @@ namespace CyreVik.Tests
             user.WebSite = "http://erp.cyrevik.test/";
             user.SystemDomain = "cyrevik.test";
             user.DomainName = "erp";
-            user.FilePath = AppDomain.CurrentDomain.BaseDirectory + "qrimg\\";
+            user.FilePath = AppDomain.CurrentDomain.BaseDirectory + "qrimg" + System.IO.Path.DirectorySeparatorChar;
             System.IO.Directory.CreateDirectory(user.FilePath);
 
             var client = new TransWebServiceSoapClient();

@@ -142,7 +142,9 @@ namespace CyreVik.Tests
         {
             string[] keyTask = Receive(50);
             string pic = Picture();
-            Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + "DownloadFiles");
+            // A fresh install: no download has made the photo folder yet.
+            if (Directory.Exists(AppDomain.CurrentDomain.BaseDirectory + "DownloadFiles"))
+                Directory.Delete(AppDomain.CurrentDomain.BaseDirectory + "DownloadFiles", true);
             var frm = new TaskFrm();
             frm.Show();
             Search(frm, keyTask[1], 0);
