@@ -21,6 +21,7 @@ namespace CyreVik
     public partial class SendFrmPrintLarge : Form
     {
         private IList<Stream> m_streams;
+        private int m_currentPageIndex;
         Guid sDeliveryGuid = Guid.Empty;
         private readonly TransWebServiceSoapClient transClient = new TransWebServiceSoapClient();
         private readonly string sKey = UserLoginInfo.CurrentUserInfo.EncryptStr;
@@ -311,12 +312,16 @@ namespace CyreVik
                         // transparent or light areas.
                         g.FillRectangle(Brushes.White, left, top, iconWidth, iconHeight);
                         g.DrawImage(imgIcon, left, top, iconWidth, iconHeight);
+                        imgIcon.Dispose();
 
                     }
 
                 }
                 string sImgPath = sFilePath + sTaskNo + ".jpg";
                 factBitmap.Save(sImgPath, ImageFormat.Jpeg);
+                g.Dispose();
+                factBitmap.Dispose();
+                bityMap.Dispose();
                 return sImgPath;
 
             }
@@ -543,9 +548,9 @@ namespace CyreVik
         /// </summary>
         private void PrintPage(object sender, PrintPageEventArgs ev)
         {
-            // Only the first rendered page is drawn, because HasMorePages is always false below.
+            // Each call draws the next rendered page; HasMorePages stays true until the last one.
             Metafile pageImage = new
-               Metafile(m_streams[0]);
+               Metafile(m_streams[m_currentPageIndex]);
 
             // Adjust rectangular area with printer margins.
             Rectangle adjustedRect = new Rectangle(
@@ -559,7 +564,8 @@ namespace CyreVik
             ev.Graphics.DrawImage(pageImage, adjustedRect);
             InsertPaperBreak(ev);
 
-            ev.HasMorePages = false;
+            m_currentPageIndex++;
+            ev.HasMorePages = (m_currentPageIndex < m_streams.Count);
 
         }
         /// <summary>
@@ -597,6 +603,7 @@ namespace CyreVik
             // A fresh list is created for each export so streams from an earlier print are not
             // printed again.
             m_streams = new List<Stream>();
+            m_currentPageIndex = 0;
             Warning[] warnings;
             //导出数据到指定类型
             localReport.Render("Image", deviceInfo, CreateStream, out warnings);
@@ -634,13 +641,16 @@ namespace CyreVik
             dt.Rows[0]["CompanyTelephone"] = UserLoginInfo.CurrentUserInfo.CompanyTelephone;
             dt.Rows[0]["CompanyMemo"] = UserLoginInfo.CurrentUserInfo.CompanyMemo;
 
-            // Prices and the amount are blanked in the first row only. Restoring them needs a
-            // fresh fetch from the service, which the checkbox handler does.
+            // Prices and the amount are blanked in every row. Restoring them needs a fresh fetch
+            // from the service, which the checkbox handler does.
             if (!isPrintAmount)
             {
-                dt.Rows[0]["price"] = 0;
-                dt.Rows[0]["unitprice"] = 0;
-                dt.Rows[0]["SendAmount"] = "";
+                foreach (DataRow row in dt.Rows)
+                {
+                    row["price"] = 0;
+                    row["unitprice"] = 0;
+                    row["SendAmount"] = "";
+                }
             }
             if (bPrintBanCraft)
             {

@@ -415,10 +415,10 @@ namespace CyreVik
                     return;
                 }
             }
-            else
+            else if (UserLoginInfo.CurrentUserInfo.OperationFee != "0")
             {
-                // An empty price is refused rather than taken as zero, so the user must type 0 on
-                // purpose for an order without a price.
+                // An empty price in the shown box is refused rather than taken as zero, so the user
+                // must type 0 on purpose; with the box hidden (OperationFee "0") it is sent as 0.
                 MessageBox.Show("单价没有填写，如果本单不要单价，请填写0");
                 tbPrice.Focus();
                 tbPrice.BackColor = Color.Orange;
@@ -430,9 +430,16 @@ namespace CyreVik
 
              task.FirstFlag = frmFirstFlag;
 
-            // No try here: a non-numeric order quantity throws out of the click handler, unlike
-            // the guarded quantity parse above.
-            task.OrderQuantity = int.Parse(txtQuantity_s_Recive.Text);
+            // Guarded like the quantity parse above: a non-numeric order quantity is refused.
+            try
+            {
+                task.OrderQuantity = int.Parse(txtQuantity_s_Recive.Text);
+            }
+            catch
+            {
+                MessageBox.Show(AppString.sQtyError);
+                return;
+            }
             task.WgtPer = 0;
             task.Weight = 0;
 
@@ -602,8 +609,8 @@ namespace CyreVik
                     string strMsg = transClient.SendModeSubmit(this.sKey, jsQc, UserGuid, UserName, jsCc, sendDriverGuid, sendDriverName, jsSer, craftStyle);
 
                         // The service reply is read as "guid|number"; a reply without a '|' makes
-                        // the [1] index throw, which the catch below only logs, leaving the dialog
-                        // open with nothing printed.
+                        // the [1] index throw, which the catch below logs and shows, leaving the
+                        // dialog open with nothing printed.
                         var spGuids = strMsg.Split(new char[] { '|' })[0];
                         var spNos = strMsg.Split(new char[] { '|' })[1];
                         // The print form and list update run only when the reply has both a
@@ -672,6 +679,7 @@ namespace CyreVik
             catch (Exception ex)
             {
                 CommonFun.AddLog(ex.Message.ToString(), "SendFrm");
+                MessageBox.Show(ex.Message, AppString.sErrorMessageTitle);
             }
             #endregion
         }
