@@ -1,8 +1,15 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CyreVik.Model;
 using InputFun;
+using Newtonsoft.Json;
 using Xunit;
 using static CyreVik.Tests.ReceiveTests;
 
@@ -91,6 +98,72 @@ namespace CyreVik.Tests
             Assert.Equal("K2", Find<TextBox>(sub, "tbClientNo").Text);
             Assert.Equal("赵刚", Find<TextBox>(sub, "txtDriverR").Text);
             sub.Dispose();
+        }
+
+        [Fact]
+        public void Submit_with_the_price_box_hidden_refuses_an_order_quantity_that_is_no_number_and_stores_an_empty_price_as_0()
+        {
+            UserLoginInfo.CurrentUserInfo.OperationFee = "0";
+            var sub = new SendModeSubFrm("2ae8a751-b210-42e3-8ebe-7dae539c25cb", "新潮服饰", "561AC60B-F0AA-4BD1-875D-5EBECB7C0886", "休闲长裤", "普洗", "1001", "", "");
+            sub.Show();
+            Find<TextBox>(sub, "tbRealSend").Text = "40";
+            Find<TextBox>(sub, "txtQuantity_s_Recive").Text = "";
+
+            var refused = Dialogs.Run(() => Find<Button>(sub, "btnSumbit").PerformClick());
+            Find<TextBox>(sub, "txtQuantity_s_Recive").Text = "40";
+            Dialogs.Run(() => Find<Button>(sub, "btnSumbit").PerformClick(), Later(f =>
+            {
+                if (f is SendFrmPrintLarge) PrintReport(f);
+            }));
+
+            Assert.Equal(new[] { AppString.sQtyError }, refused);
+            DataRow task = server.Table("tasks").Select("ClientName='新潮服饰' and SendCraftStyle='普洗'").Single();
+            Assert.Equal("0|40|40", Convert.ToDecimal(task["UnitPrice"]) + "|" + task["Quantity"] + "|" + task["OrderQuantity"]);
+            sub.Dispose();
+        }
+
+        [Fact]
+        public void A_delivery_note_without_amounts_blanks_every_line_and_direct_print_prints_every_page()
+        {
+            var print = new SendFrmPrintLarge(Guid.NewGuid(), "", true, 0, false);
+            string data = JsonConvert.SerializeObject(new[]
+            {
+                new { StyleName = "休闲长裤", Brand = "", price = 2.5m, unitprice = 2.5m, SendAmount = "100" },
+                new { StyleName = "休闲外套", Brand = "", price = 3.5m, unitprice = 3.5m, SendAmount = "70" }
+            });
+            DataTable dt = print.GetPrintDataMethod(data, false);
+            Assert.Equal(new[] { "0|0|", "0|0|" }, dt.Rows.Cast<DataRow>().Select(r => r["price"] + "|" + r["unitprice"] + "|" + r["SendAmount"]));
+
+            // Three rendered pages, printed the way PrintDocument.Print calls its PrintPage handler (no printer here).
+            typeof(SendFrmPrintLarge).GetField("m_streams", BindingFlags.NonPublic | BindingFlags.Instance)
+                .SetValue(print, new List<Stream> { EmfPage(), EmfPage(), EmfPage() });
+            MethodInfo printPage = typeof(SendFrmPrintLarge).GetMethod("PrintPage", BindingFlags.NonPublic | BindingFlags.Instance);
+            int pages = 0;
+            using (var paper = new Bitmap(100, 100))
+            using (Graphics g = Graphics.FromImage(paper))
+            {
+                PrintPageEventArgs ev;
+                do
+                {
+                    ev = new PrintPageEventArgs(g, new Rectangle(0, 0, 100, 100), new Rectangle(0, 0, 100, 100), new PageSettings());
+                    printPage.Invoke(print, new object[] { null, ev });
+                    pages++;
+                } while (ev.HasMorePages && pages < 10);
+            }
+            Assert.Equal(3, pages);
+            print.Dispose();
+        }
+
+        /// <summary>An empty EMF page (header and end-of-file records), as a report renders one page for printing.</summary>
+        static MemoryStream EmfPage()
+        {
+            var ms = new MemoryStream();
+            var w = new BinaryWriter(ms);
+            foreach (int v in new[] { 1, 88, 0, 0, 10, 10, 0, 0, 100, 100, 0x464D4520, 0x10000, 108, 2, 1, 0, 0, 0, 1024, 768, 320, 240, 14, 20, 0, 16, 20 })
+                w.Write(v);
+            w.Flush();
+            ms.Position = 0;
+            return ms;
         }
     }
 }
