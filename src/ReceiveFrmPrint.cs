@@ -66,11 +66,23 @@ namespace CyreVik
         /// </summary>
         private void ThreadProcSafe(object arg)
         {
-            object[] arg1 = arg as object[];
-            string sreportName = (string)arg1[0];
-            string sInfo = transClient.ReceiveFrmPrint(sKey, sValue, keyId);
-            DataTable transAll = JsonConvert.DeserializeObject<DataTable>(sInfo);
-            SelectMethod(transAll, sreportName);
+            try
+            {
+                object[] arg1 = arg as object[];
+                string sreportName = (string)arg1[0];
+                string sInfo = transClient.ReceiveFrmPrint(sKey, sValue, keyId);
+                DataTable transAll = JsonConvert.DeserializeObject<DataTable>(sInfo);
+                SelectMethod(transAll, sreportName);
+            }
+            catch (Exception ex)
+            {
+                // A failed call is logged and closes the form, as a failed report build does.
+                CommonFun.AddLog("ThreadProcSafe=" + ex.Message.ToString(), "ReceiveFrmPrint_Load_");
+                if (this.InvokeRequired)
+                {
+                    this.BeginInvoke(new MethodInvoker(this.Close));
+                }
+            }
         }
 
         private void AdjustReportViewerButtons()

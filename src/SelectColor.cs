@@ -64,13 +64,14 @@ namespace CyreVik
                     if (sid == id)
                     {
                         this.checkedListBox1.SetItemChecked(i, true);
-                        // Stops at the first match because the list allows only one ticked item.
+                        // Stops at the id match; ticking it clears an earlier name match, as the
+                        // list allows only one ticked item.
                         break;
                     }
-                    else if (sName == cName || sName == qpy || sName == spy)
+                    else if ((sName == cName || sName == qpy || sName == spy) && checkedListBox1.CheckedItems.Count == 0)
                     {
+                        // The first name match is ticked, and the loop goes on to an id match.
                         this.checkedListBox1.SetItemChecked(i, true);
-                        break;
                     }
                 }
                 labColor.Text = sName.Replace(AppString.sColorTitle, "");
@@ -167,9 +168,9 @@ namespace CyreVik
             for (int i = 0; i < checkedListBox1.Items.Count; i++)
             {
                 string id = (checkedListBox1.Items[i] as System.Data.DataRowView).Row[0].ToString();
-                // This is a substring test on sid, so when sid is "12" the rows with id "1" and
-                // "2" are also ticked.
-                if (sid.Contains(id))
+                // sid is compared id by id, so when sid is "12" the rows with id "1" and "2"
+                // stay unticked.
+                if (sid.Split(',').Contains(id))
                 {
                     this.checkedListBox1.SetItemChecked(i, true);
                 }
@@ -217,7 +218,7 @@ namespace CyreVik
                     if (!string.IsNullOrEmpty(sMsg))
                     {
                         tbNewColor.Text = "";
-                        UserLoginInfo.CurrentUserInfo.ColorTable = JsonConvert.DeserializeObject<System.Data.DataTable>(sMsg);
+                        dtColor = UserLoginInfo.CurrentUserInfo.ColorTable = JsonConvert.DeserializeObject<System.Data.DataTable>(sMsg);
                         if (UserLoginInfo.CurrentUserInfo.ColorTable.Rows.Count > 0)
                         {
                             checkedListBox1.DataSource = UserLoginInfo.CurrentUserInfo.ColorTable;
@@ -260,10 +261,18 @@ namespace CyreVik
             }
             if (!string.IsNullOrEmpty(sID))
             {
-                string sMsg = transClient.DelColorData(sKey, sID, UserLoginInfo.CurrentUserInfo.UserName);
-                // Only the reply "1" counts as success. Any other reply leaves both the list and
-                // the table unchanged, without a message.
-                if (sMsg.Equals("1"))
+                string sMsg = string.Empty;
+                try
+                {
+                    sMsg = transClient.DelColorData(sKey, sID, UserLoginInfo.CurrentUserInfo.UserName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message.ToString());
+                }
+                // Only the reply "1" counts as success. Any other reply, or none, leaves both the
+                // list and the table unchanged, without a message.
+                if (sMsg == "1")
                 {
                     // The loop runs backwards so that RemoveAt does not shift rows it has not
                     // reached yet.

@@ -70,6 +70,8 @@ namespace CyreVik
             string ws = transClient.GetPartList(sKey, taskNo);
             if (!string.IsNullOrEmpty(ws))
             {
+                // The cards of the last load go with their fonts, which the panel does not free.
+                foreach (Button old in lstBtn) { Font oldFont = old.Font; old.Dispose(); oldFont.Dispose(); }
                 this.panel1.Controls.Clear();
                 int x = 6;
                 int y = 8;
@@ -101,8 +103,8 @@ namespace CyreVik
                     if (iNum % iColNo == 0)
                     {
                         x = 6;
-                        // The row only moves down once more than five buttons have been placed.
-                        if (iNum > 4)
+                        // Every row after the first starts 50 pixels lower.
+                        if (iNum > 0)
                         {
                             y += 50;
                         }
@@ -305,8 +307,10 @@ namespace CyreVik
         private void TaskPartFrm_Resize(object sender, EventArgs e)
         {
             // The buttons are rebuilt on every resize so the column count follows the new panel
-            // width. Each resize calls the service again.
+            // width. Each resize calls the service again; the split being typed is kept.
+            string sInput = textBox1.Text;
             LoadMethod();
+            textBox1.Text = sInput;
         }
     }
 }

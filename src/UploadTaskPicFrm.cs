@@ -180,19 +180,26 @@ namespace CyreVik
                     }
                     else
                     {
-                        for (int i = 0; i < listPic.Count; i++)
-                        {
-                            PicInfo item = listPic[i];
-                            if (("s_" + item.filePath) == sFileName)
+                        // Under the list's lock: timer1_Tick walks listPic on the UI thread.
+                        lock (listPic)
+                            for (int i = 0; i < listPic.Count; i++)
                             {
-                                listPic.Remove(item); break;
+                                PicInfo item = listPic[i];
+                                if (("s_" + item.filePath) == sFileName)
+                                {
+                                    listPic.Remove(item); break;
+                                }
                             }
-                        }
                         transClient.DelTaskPictureData(key, sValue, sFileName);
                         iErr++;
                     }
                 }
-                catch { iErr++; }
+                catch
+                {
+                    // A failed download drops the entry, so timer1_Tick still fills listView1 with the rest.
+                    lock (listPic) listPic.RemoveAll(p => ("s_" + p.filePath) == sFileName);
+                    iErr++;
+                }
             }
         }
         /// <summary>
@@ -348,7 +355,7 @@ namespace CyreVik
                                 foreach (string fileName in fileNames)
                                 {
                                     FileInfo fileInfo = new FileInfo(fileName);
-                                    string fileExt = fileInfo.Extension;
+                                    string fileExt = fileInfo.Extension.ToLowerInvariant();
                                     // Size in MiB. For example, 4,194,304 bytes gives 4.0.
                                     double length = fileInfo.Length / 1048576.0;
                                     ImageClass imgClass = new ImageClass(fileName);
@@ -437,7 +444,7 @@ namespace CyreVik
                 timer1.Enabled = false;
                 timer1.Stop();
             }
-            else
+            else lock (listPic)
             {
                 foreach (PicInfo pic in listPic)
                 {
@@ -474,6 +481,7 @@ namespace CyreVik
         /// <param name="e"></param>
         private void btuSubmit_Click(object sender, EventArgs e)
         {
+            Thread t = null;
             try
             {
                 int count = listView1.Items.Count;
@@ -490,8 +498,23 @@ namespace CyreVik
                         this.updateProBar.Visible = true;
                         btuSubmit.Enabled = false;
                         // The upload runs off the UI thread. Progress updates go through
-                        // SetUpdateProBar, which marshals to the UI thread.
-                        Thread t = new Thread(new ThreadStart(UpdateToNewest));
+                        // SetUpdateProBar, which marshals to the UI thread. The button comes back
+                        // when the upload ends, so a second click cannot send the same photos again.
+                        t = new Thread(() =>
+                        {
+                            try
+                            {
+                                UpdateToNewest();
+                            }
+                            catch (Exception ex)
+                            {
+                                CommonFun.AddLog("上传B||ex=" + ex.Message.ToString(), "btuSubmit_Click");
+                            }
+                            finally
+                            {
+                                if (this.IsHandleCreated) this.BeginInvoke(new MethodInvoker(() => btuSubmit.Enabled = true));
+                            }
+                        });
                         t.Start();
                     }
                 }
@@ -509,7 +532,7 @@ namespace CyreVik
                 
                 label2.Visible = false;
                 updateProBar.Visible = false;
-                btuSubmit.Enabled = true;
+                btuSubmit.Enabled = t == null;
             }
         }
         /// <summary>
@@ -546,6 +569,7 @@ namespace CyreVik
                         try
                         {
                             var waitObjects = new System.Threading.ManualResetEvent[5]; //将5个线程组合在一起
+                            var ranges = new FileThread[5];
                             // Each of the five ranges is Length / 5 bytes (integer division). The
                             // fifth range also takes the remainder. For example, a 1,000,003-byte
                             // file gives four ranges of 200,000 bytes at offsets 0, 200,000,
@@ -557,13 +581,15 @@ namespace CyreVik
                                 // Ranges 0 to 3 always get TotalLength. Only j == 4 gets Length -
                                 // 4 * TotalLength, so the five ranges together cover the whole
                                 // file with no gap or overlap.
-                                var c = new FileThread(aliasname, item.Name, j * TotalLength, (j < 4 && (SourceFile.Length - j * TotalLength) > TotalLength) ? TotalLength : (int)(SourceFile.Length - j * TotalLength));
+                                var c = ranges[j] = new FileThread(aliasname, item.Name, j * TotalLength, (j < 4 && (SourceFile.Length - j * TotalLength) > TotalLength) ? TotalLength : (int)(SourceFile.Length - j * TotalLength));
                                 System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(c.UploadFile), waitObjects[j]);
                             }
                             // Blocks until every range has signalled its event. Each FileThread
-                            // sets its event only after its read loop ends, so the registration
-                            // below runs once all ranges have been sent.
+                            // sets its event when its range ends, sent or failed; a failed range
+                            // fails the photo here, so the registration below runs only once all
+                            // ranges have been sent.
                             System.Threading.WaitHandle.WaitAll(waitObjects);
+                            foreach (FileThread range in ranges) if (range.Error != null) throw range.Error;
                         }
                         catch (Exception ex)
                         {
@@ -633,7 +659,8 @@ namespace CyreVik
                     }
                 }
                 Thread.Sleep(200);
-                if (suceess.Count > 0)
+                // The lists, the image list and the bar are changed on the UI thread.
+                if (suceess.Count > 0) this.Invoke(new MethodInvoker(() =>
                 {
                     updateProBar.Visible = false;
                     // iQ becomes one past the image index of the last item in listView1. New
@@ -664,7 +691,7 @@ namespace CyreVik
                             }
                         }
                     }
-                }
+                }));
             }
         }
         /// <summary>
@@ -890,6 +917,7 @@ namespace CyreVik
         string souFileName;//源文件名
         string desFileName;//目标文件名
         public static UploadFileData UploadHandle;//定义传输服务
+        public Exception Error;//区段上传失败的异常
         public FileThread(string DesFileName, string SouFileName, int StartPos, int TotalBytes)
         {
             nStartPos = StartPos;
@@ -899,44 +927,54 @@ namespace CyreVik
         }
         public void UploadFile(object stateinfo)
         {
-            using (FileStream FStream = new FileStream(souFileName, FileMode.Open, FileAccess.Read, FileShare.Read))
+            try
             {
-                // If the path has no "//", LastIndexOf returns -1, so Substring(0) keeps the whole
-                // path.
-                string fileName = this.souFileName.Substring(this.souFileName.LastIndexOf("//") + 1);
-                int BufferSize = 10 * 1024;
-                byte[] Buffer = new byte[BufferSize];
-                int cSize;
-                FStream.Position = this.nStartPos;
-                int nTransBytes = 0;//已传输字节
-                do
+                using (FileStream FStream = new FileStream(souFileName, FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
-                    cSize = BufferSize;
-                    // The last read of a range is cut to what is left of it, so a range never
-                    // reads into the next thread's bytes. For example, 25,000 bytes are read as
-                    // 10,240 + 10,240 + 4,520.
-                    if ((nTransBytes + BufferSize) > nTotalBytes) cSize = nTotalBytes - nTransBytes;
-                    cSize = FStream.Read(Buffer, 0, cSize);
-
-                    // A full buffer is sent as it is. A short read is copied into an array of
-                    // exactly cSize bytes, because the service receives the whole array and would
-                    // otherwise get stale bytes past the end.
-                    if (cSize == BufferSize) UploadHandle(this.desFileName, fileName, nTransBytes + nStartPos, Buffer);
-                    else if (cSize > 0)
+                    // If the path has no "//", LastIndexOf returns -1, so Substring(0) keeps the whole
+                    // path.
+                    string fileName = this.souFileName.Substring(this.souFileName.LastIndexOf("//") + 1);
+                    int BufferSize = 10 * 1024;
+                    byte[] Buffer = new byte[BufferSize];
+                    int cSize;
+                    FStream.Position = this.nStartPos;
+                    int nTransBytes = 0;//已传输字节
+                    do
                     {
-                        byte[] B = new byte[cSize];
-                        Array.Copy(Buffer, 0, B, 0, cSize);
-                        // The offset sent is absolute in the destination file: the range start
-                        // plus the bytes already sent in this range.
-                        UploadHandle(this.desFileName, fileName, nTransBytes + nStartPos, B);
-                    }
-                    nTransBytes += cSize;
-                } while (nTransBytes < nTotalBytes);
+                        cSize = BufferSize;
+                        // The last read of a range is cut to what is left of it, so a range never
+                        // reads into the next thread's bytes. For example, 25,000 bytes are read as
+                        // 10,240 + 10,240 + 4,520.
+                        if ((nTransBytes + BufferSize) > nTotalBytes) cSize = nTotalBytes - nTransBytes;
+                        cSize = FStream.Read(Buffer, 0, cSize);
+
+                        // A full buffer is sent as it is. A short read is copied into an array of
+                        // exactly cSize bytes, because the service receives the whole array and would
+                        // otherwise get stale bytes past the end.
+                        if (cSize == BufferSize) UploadHandle(this.desFileName, fileName, nTransBytes + nStartPos, Buffer);
+                        else if (cSize > 0)
+                        {
+                            byte[] B = new byte[cSize];
+                            Array.Copy(Buffer, 0, B, 0, cSize);
+                            // The offset sent is absolute in the destination file: the range start
+                            // plus the bytes already sent in this range.
+                            UploadHandle(this.desFileName, fileName, nTransBytes + nStartPos, B);
+                        }
+                        nTransBytes += cSize;
+                    } while (nTransBytes < nTotalBytes);
+                }
             }
-            ManualResetEvent w = stateinfo as ManualResetEvent;
-            // Signalled only after the stream is closed. An exception thrown above leaves the
-            // event unset.
-            if (w != null) w.Set();//发出线程结束信号
+            catch (Exception ex)
+            {
+                // Kept for UpdateToNewest, which fails the photo after WaitAll.
+                Error = ex;
+            }
+            finally
+            {
+                ManualResetEvent w = stateinfo as ManualResetEvent;
+                // Signalled once the stream is closed, whether the range was sent or failed.
+                if (w != null) w.Set();//发出线程结束信号
+            }
         }
     }
     public class USecurity
