@@ -4,9 +4,11 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.ServiceModel;
 using System.Threading;
 using System.Windows.Forms;
 using CyreVik.Model;
+using CyreVik.TransServiceRef;
 using Microsoft.Reporting.WinForms;
 using Xunit;
 
@@ -63,6 +65,18 @@ namespace CyreVik.Tests
                 Thread.Sleep(50);
             }
             viewer.Controls.OfType<ToolStrip>().First().Items.OfType<ToolStripButton>().First().PerformClick();
+        }
+
+        /// <summary>The service out of reach, as in a network outage: a port nothing listens on, not through the proxy.</summary>
+        internal static TransWebServiceSoapClient Unreachable()
+        {
+            return new TransWebServiceSoapClient(new BasicHttpBinding { UseDefaultWebProxy = false }, new EndpointAddress("http://127.0.0.1:1/TransWebService.asmx"));
+        }
+
+        /// <summary>Puts a client in the form's place, as the form's own field.</summary>
+        internal static void UseClient(Form f, TransWebServiceSoapClient client)
+        {
+            f.GetType().GetField("transClient", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, client);
         }
 
         internal static string DecodeQr(string file)
@@ -138,6 +152,48 @@ namespace CyreVik.Tests
             Assert.Equal("酵洗", frm.FrmCraftStyle);
             craft.Dispose();
             frm.Dispose();
+        }
+
+        [Fact]
+        public void The_colour_picker_ticks_only_the_current_id_finds_a_new_colour_and_shows_a_failed_delete()
+        {
+            // The colour list has grown to id 12, the current colour.
+            DataTable colors = UserLoginInfo.CurrentUserInfo.ColorTable;
+            for (int id = colors.AsEnumerable().Max(r => Convert.ToInt32(r["id"])) + 1; id <= 12; id++)
+                colors.Rows.Add(id, "色" + id, "", "");
+            var frm = new SelectColor("12", "色12");
+            frm.Show();
+            var list = Find<CheckedListBox>(frm, "checkedListBox1");
+            var search = Find<TextBox>(frm, "cbkh");
+
+            search.Text = "黑";
+            Assert.Empty(list.CheckedItems);
+
+            Find<TextBox>(frm, "tbNewColor").Text = "紫罗兰";
+            Dialogs.Run(() => Find<Button>(frm, "btnAddNew").PerformClick());
+            search.Text = "紫罗";
+            Assert.Equal(new[] { "紫罗兰" }, list.Items.Cast<DataRowView>().Select(r => r["cName"].ToString()));
+
+            UseClient(frm, Unreachable());
+            list.SetItemChecked(0, true);
+            var messages = Dialogs.Run(() => Find<Button>(frm, "btnDel").PerformClick());
+            Assert.Single(messages);
+            Assert.Contains("紫罗兰", server.Table("colors").AsEnumerable().Select(r => r["cName"].ToString()));
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void A_label_whose_service_call_fails_closes_and_the_program_goes_on()
+        {
+            var frm = new ReceiveFrmPrint("000000000", "0");
+            UseClient(frm, Unreachable());
+            frm.Show();
+            for (int i = 0; i < 200 && !frm.IsDisposed; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            Assert.True(frm.IsDisposed);
         }
     }
 }

@@ -242,5 +242,78 @@ namespace CyreVik.Tests
             Assert.Contains(max.ToString(), Assert.Single(messages));
             frm.Dispose();
         }
+
+        [Fact]
+        public void Four_cards_wrap_into_a_second_row_and_a_resize_keeps_the_typed_split()
+        {
+            string[] keyTask = Receive(100);
+            client.TaskPartAdd(sKey, keyTask[1], "25;;a||25;;a||25;;a||25;;a");
+            var frm = new TaskPartFrm(keyTask[1], 100, keyTask[0]);
+            frm.Show();
+            var panel = Find<Panel>(frm, "panel1");
+            var cards = panel.Controls.Cast<Control>().ToList();
+
+            // The panel fits three 200-pixel columns: the fourth card starts a second row.
+            Assert.Equal(3, panel.Width / 200);
+            Assert.Equal(4, cards.Select(c => c.Location).Distinct().Count());
+            var text = Find<TextBox>(frm, "textBox1");
+            text.Text = "50+50";
+            frm.Width += 20;
+            Assert.Equal("50+50", text.Text);
+            Assert.All(cards, c => Assert.True(c.IsDisposed));
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void A_photo_held_open_is_not_stored_and_stays_queued_and_a_double_submit_stores_it_once()
+        {
+            string[] keyTask = Receive(50);
+            string jpg = Picture(), pic = Path.ChangeExtension(jpg, ".JPG");
+            File.Move(jpg, pic);
+            string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", "btuSubmit_Click_" + DateTime.Now.ToString("yyyyMMdd") + ".txt");
+            Func<int> failures = () => File.Exists(log) ? File.ReadAllText(log).Split(new[] { "上传C||ex=" }, StringSplitOptions.None).Length - 1 : 0;
+            int failed = failures();
+            var frm = new UploadTaskPicFrm(keyTask[1]);
+            frm.Show();
+            var queued = Find<ListView>(frm, "listView2");
+            var listed = Find<ListView>(frm, "listView1");
+            var submit = Find<Button>(frm, "btuSubmit");
+
+            Dialogs.Run(() => Find<Button>(frm, "btnUpload").PerformClick(), f => f.BeginInvoke((Action)(() =>
+            {
+                Pump(1000);
+                f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = pic;
+                ((Button)f.AcceptButton).PerformClick();
+            })));
+            Assert.Equal(1, queued.Items.Count);
+
+            // The form's worker changes no control off the UI thread.
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                using (new FileStream(pic, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                {
+                    submit.PerformClick();
+                    Pump(20000, () => submit.Enabled);
+                }
+                Assert.True(submit.Enabled);
+                Assert.Equal(1, queued.Items.Count);
+                Assert.Equal(0, listed.Items.Count);
+                Assert.Equal("[]", client.GetPicList(sKey, keyTask[1], 2));
+                Assert.Equal(failed + 1, failures());
+
+                submit.PerformClick();
+                submit.PerformClick();
+                Pump(20000, () => submit.Enabled && listed.Items.Count > 0);
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
+            }
+            Assert.Equal(1, listed.Items.Count);
+            Assert.Equal(0, queued.Items.Count);
+            Assert.Single(JsonConvert.DeserializeObject<DataTable>(client.GetPicList(sKey, keyTask[1], 2)).Rows);
+            frm.Dispose();
+        }
     }
 }
