@@ -446,6 +446,7 @@ namespace CyreVik
             }
             else lock (listPic)
             {
+                // Under the list's lock, as the download thread drops failed entries from it.
                 foreach (PicInfo pic in listPic)
                 {
                     if (System.IO.File.Exists(sFilePath + "s_" + pic.filePath))
