@@ -334,18 +334,15 @@ namespace CyreVik
                         if (DebitDec > 0)
                         {
                             haveDebit = true;
-                            // This overwrites voucherNo itself, so this row and every later row
-                            // are sent with "99-99". Rows built before the first positive income
-                            // keep the entered number.
-                            voucherNo = "99-99";
                         }
                         if (CreditDec > 0)
                         {
                             haveCredit = true; 
                         }
                         // The object is built by hand. Only the summary goes through
-                        // JsonConvert.ToString, which adds the quotes and escapes it; the other
-                        // values are inserted as they are. Summary Fee, expense 12.5, category
+                        // JsonConvert.ToString, which adds the quotes and escapes it; the amounts
+                        // are written with the invariant culture's decimal point and the other
+                        // values as they are. Summary Fee, expense 12.5, category
                         // "3:Office", no income and unchecked gives
                         // {"CashDate":"…","CashNo":"…","CashSummary":"Fee","Income":0,"Expense":12.5,"IsPay":0,"CashClass":3}.
                         string formDataStr = "{";
@@ -354,8 +351,8 @@ namespace CyreVik
                         formDataStr += "\"CashDate\":\"" + dtpDate.ToString() + "\",";
                         formDataStr += "\"CashNo\":\"" + voucherNo + "\",";
                         formDataStr += "\"CashSummary\":" + Newtonsoft.Json.JsonConvert.ToString(ZhaiYao) + ",";
-                        formDataStr += "\"Income\":" + DebitDec.ToString() + ",";
-                        formDataStr += "\"Expense\":" + CreditDec.ToString() + ",";
+                        formDataStr += "\"Income\":" + DebitDec.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",";
+                        formDataStr += "\"Expense\":" + CreditDec.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",";
                         formDataStr += "\"IsPay\":" + isDebt + ",";
                         formDataStr += "\"CashClass\":" + departmentIDInt.ToString();
                         formDataStr+="}"; 

@@ -111,7 +111,7 @@ namespace CyreVik
                 if (dataGridView.Columns[j].Width > 0)
                 {
                     cellValue = dataGridView.Columns[j].HeaderText;
-                    e.Graphics.FillRectangle(new SolidBrush(Color.LightGray), x, y, dataGridView.Columns[j].Width, rowGap);
+                    e.Graphics.FillRectangle(Brushes.LightGray, x, y, dataGridView.Columns[j].Width, rowGap);
                     e.Graphics.DrawRectangle(Pens.Black, x, y, dataGridView.Columns[j].Width, rowGap);
                     e.Graphics.DrawString(cellValue, headingFont, brush, x, y + 3);
                     x += dataGridView.Columns[j].Width;
@@ -148,8 +148,10 @@ namespace CyreVik
                                 // floating-point division and not integer division.
                                 double ds = dataGridView.Columns[j].Width / (GetLength(cellValue) * 8.01) * 9.99;
                                 float fs = (float)ds;
-                                Font f = new Font("Arial", fs);
-                                e.Graphics.DrawString(cellValue, f, brush, x, y + 3);
+                                using (Font f = new Font("Arial", fs))
+                                {
+                                    e.Graphics.DrawString(cellValue, f, brush, x, y + 3);
+                                }
                             }
                             else
                             {
@@ -201,6 +203,7 @@ namespace CyreVik
                 // The dialog result is ignored, so the preview still opens when page setup is
                 // cancelled.
                 pageSetupDialog.ShowDialog();
+                pageSetupDialog.Dispose();
 
                 //Show print preview dialog
                 printPreviewDialog = new PrintPreviewDialog();
@@ -209,6 +212,7 @@ namespace CyreVik
                 printPreviewDialog.PrintPreviewControl.StartPage = 0;
                 printPreviewDialog.Document = printDocument;
                 printPreviewDialog.ShowDialog();
+                printPreviewDialog.Dispose();
             }
             catch (Exception ex)
             {

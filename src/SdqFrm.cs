@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json;
@@ -236,21 +237,21 @@ namespace CyreVik
                     return;
                 }
 
-                // The JSON is built by hand from the cell text. The water readings and the date go
-                // in as strings, while steam and ac_0..ac_2 go in as bare numbers, so their text
-                // must already be valid JSON numbers. Each one passed decimal.Parse above, for
-                // example "12.5". The key casing here follows the column property names.
+                // The JSON is built by hand. The water readings and the date go in as strings,
+                // while steam and ac_0..ac_2 go in as bare numbers. Each reading is the value
+                // decimal.Parse read above, written with the invariant culture's decimal point,
+                // for example "12.5". The key casing here follows the column property names.
                 string sjs;
                 sjs = "{";
                 sjs += "\"ID\":\"" + iID.ToString() + "\",";
                 sjs += "\"InputDay\":\"" + sdate + "\",";
-                sjs += "\"Water_0\":\"" + aa1 + "\",";
-                sjs += "\"Water_1\":\"" + aa2 + "\",";
-                sjs += "\"Water_2\":\"" + aa3 + "\",";
-                sjs += "\"Steam_0\":" + aa4 + ",";
-                sjs += "\"ac_0\":" + aa5 + ",";
-                sjs += "\"ac_1\":" + aa6 + ",";
-                sjs += "\"ac_2\":" + aa7;
+                sjs += "\"Water_0\":\"" + _INPUT_8.ToString(CultureInfo.InvariantCulture) + "\",";
+                sjs += "\"Water_1\":\"" + _INPUT_9.ToString(CultureInfo.InvariantCulture) + "\",";
+                sjs += "\"Water_2\":\"" + _INPUT_10.ToString(CultureInfo.InvariantCulture) + "\",";
+                sjs += "\"Steam_0\":" + _INPUT_11.ToString(CultureInfo.InvariantCulture) + ",";
+                sjs += "\"ac_0\":" + _INPUT_12.ToString(CultureInfo.InvariantCulture) + ",";
+                sjs += "\"ac_1\":" + _INPUT_13.ToString(CultureInfo.InvariantCulture) + ",";
+                sjs += "\"ac_2\":" + _INPUT_14.ToString(CultureInfo.InvariantCulture);
                 sjs += @"}";
 
                 MessageBoxButtons messButton = MessageBoxButtons.OKCancel;

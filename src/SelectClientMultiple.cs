@@ -152,7 +152,9 @@ namespace CyreVik
         /// <param name="e"></param>
         private void checkedListBox1_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            
+            // sGuid follows every check and uncheck, so the filter's rebinding restores them.
+            string guid = (checkedListBox1.Items[e.Index] as DataRowView).Row[0].ToString();
+            sGuid = e.NewValue == CheckState.Checked ? (sGuid.Contains(guid) ? sGuid : sGuid + "," + guid) : sGuid.Replace(guid, "");
         }
 
         /// <summary>
@@ -172,8 +174,8 @@ namespace CyreVik
                 dt.ImportRow(drow);
             }
 
-            // Rebinding replaces all items, so the only checks restored are the ones listed in
-            // sGuid when the dialog opened.
+            // Rebinding replaces all items; the checks restored are the ones in sGuid, which
+            // ItemCheck keeps up to date.
             checkedListBox1.DataSource = dt;
             checkedListBox1.ValueMember = "ClientGuid";
             checkedListBox1.DisplayMember = "ClientName";
@@ -187,7 +189,7 @@ namespace CyreVik
                 }
             }
 
-            this.labDriver.Text = sName;
+            checkedListBox1_SelectedIndexChanged(sender, e);
         }
 
         /// <summary>

@@ -155,9 +155,18 @@ namespace CyreVik
                 if (sYM.Contains("-"))
                 {
                     string[] arrDate = sYM.Split('-');
-                    int iYM = int.Parse(arrDate[0]);
-                    int iM = int.Parse(arrDate[1]);
-                    if (iYM < 2000 || iYM > DateTime.Now.Year)
+                    int iYM = 0, iM = 0;
+                    try
+                    {
+                        iYM = int.Parse(arrDate[0]);
+                        iM = int.Parse(arrDate[1]);
+                    }
+                    catch
+                    {
+                        MessageBox.Show("结账年月的格式不对，请检查，形如：2021-09");
+                        return;
+                    }
+                    if (iYM < 2000 || iYM > DateTime.Now.Year && (iYM > DateTime.Now.AddMonths(3).Year || iM > DateTime.Now.AddMonths(3).Month))
                     {
                         MessageBox.Show("结账年月的格式不对，请检查，形如：2021-09");
                         return;
@@ -335,9 +344,18 @@ namespace CyreVik
                 if (sYM.Contains("-"))
                 {
                     string[] arrDate = sYM.Split('-');
-                    int iYM = int.Parse(arrDate[0]);
-                    int iM = int.Parse(arrDate[1]);
-                    if (iYM < 2000 || iYM > DateTime.Now.Year)
+                    int iYM = 0, iM = 0;
+                    try
+                    {
+                        iYM = int.Parse(arrDate[0]);
+                        iM = int.Parse(arrDate[1]);
+                    }
+                    catch
+                    {
+                        MessageBox.Show("结账年月的格式不对，请检查，形如：2021-09");
+                        return;
+                    }
+                    if (iYM < 2000 || iYM > DateTime.Now.Year && (iYM > DateTime.Now.AddMonths(3).Year || iM > DateTime.Now.AddMonths(3).Month))
                     {
                         MessageBox.Show("结账年月的格式不对，请检查，形如：2021-09");
                         return;
@@ -741,7 +759,7 @@ namespace CyreVik
                 string[] arrDate = sValue.Split('-');
                 int iYM = int.Parse(arrDate[0]);
                 int iM = int.Parse(arrDate[1]);
-                if (iYM < 2000 || iYM > DateTime.Now.Year)
+                if (iYM < 2000 || iYM > DateTime.Now.Year && (iYM > DateTime.Now.AddMonths(3).Year || iM > DateTime.Now.AddMonths(3).Month))
                 {
                     MessageBox.Show("1结账年月的格式不对，请检查，形如：2021-09");
                     return;
@@ -1068,7 +1086,8 @@ namespace CyreVik
         }
         /// <summary>
         /// An empty month passes the checks and is still sent to the service. Any other value must
-        /// contain "-", have a year from 2000 to the current year, and a month from 0 to 12.
+        /// contain "-", have a year from 2000 to the current year or the months of the next year that
+        /// GetYMMethod offers, and a month from 0 to 12.
         /// </summary>
         private void SetYMMethod(string sTaskNo, string sYM, int iCurrentRowIndex)
         {
@@ -1085,7 +1104,7 @@ namespace CyreVik
                     string[] arrDate = sYM.Split('-');
                     int iYM = int.Parse(arrDate[0]);
                     int iM = int.Parse(arrDate[1]);
-                    if (iYM < 2000 || iYM > DateTime.Now.Year)
+                    if (iYM < 2000 || iYM > DateTime.Now.Year && (iYM > DateTime.Now.AddMonths(3).Year || iM > DateTime.Now.AddMonths(3).Month))
                     {
                         MessageBox.Show("结账年月的格式不对，请检查，形如：2021-09");
                         return;

@@ -360,9 +360,9 @@ namespace CyreVik
                             }
                             catch
                             {
-                                // A cell that does not parse as a number ends the whole sum
-                                // without any message.
-                                return;
+                                // A cell that does not parse as a number, such as a blank
+                                // compensation or discount, adds nothing.
+                                continue;
                             }
                         }
                         else { continue; }

@@ -19,6 +19,7 @@ namespace CyreVik
         string sDriver = string.Empty;//司机信息
         private string sCompanyPic = "file:///" + AppDomain.CurrentDomain.BaseDirectory + "\\images\\" + "CompanyPic.jpg";
         string sReportName = "CyreVik.TaskPrintPreview_SimpleReport.rdlc";
+        private readonly Font printFont = new Font("黑体", 10, FontStyle.Bold);
         /// <summary>
         /// Takes ownership of the caller's table and changes it in place: adds columns, rewrites
         /// cells and appends a total row. lstP needs at least one row or Rows[0] throws, and must
@@ -123,12 +124,12 @@ namespace CyreVik
                     // 3. 设置按钮之间的间距
                     foreach (ToolStripItem item in toolStrip.Items)
                     {
-                        if (item is ToolStripButton button)
+                        if (item is ToolStripButton button && button.Name == "print")
                         {
                             // 设置每个按钮的Padding
                             button.Padding = new Padding(0); // 按钮内边距
                             button.Text = "打 印 ";
-                            button.Font = new Font("黑体", 10, FontStyle.Bold);
+                            button.Font = printFont;
                             button.ForeColor = Color.Red;
                             button.ToolTipText = "点我打印";
                             button.TextImageRelation = TextImageRelation.ImageBeforeText; // 文本在图标右侧

@@ -358,7 +358,8 @@ namespace CyreVik
 			}
 			if (radioButton4.Checked)
 			{
-				sReportName = "CyreVik.TaskPrintPreview_SimpleReport_withPrice" + enFlag + ".rdlc";
+				// As in the load, the priced layout is used only outside English.
+				sReportName = AppString.CurrentUICulture.Contains("en") ? "CyreVik.TaskPrintPreview_SimpleReport" + enFlag + ".rdlc" : "CyreVik.TaskPrintPreview_SimpleReport_withPrice" + enFlag + ".rdlc";
 			}
 			if (radioButton2.Checked)
 			{

@@ -23,7 +23,7 @@ namespace Microsoft.Reporting.WinForms
 
         public ReportViewer()
         {
-            var print = new ToolStripButton("Print");
+            var print = new ToolStripButton("Print") { Name = "print" };
             print.Click += (s, e) => PrintReport();
             toolStrip.Items.Add(print);
             toolStrip.Items.Add(status);
