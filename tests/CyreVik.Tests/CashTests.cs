@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using CyreVik.Model;
 using Xunit;
@@ -50,6 +52,22 @@ namespace CyreVik.Tests
             Assert.Contains(((List<CashInfo>)Find<DataGridView>(list, "dataGridView1").DataSource), c => c.CashSummary == "电费" && c.ClassName == "日常开支");
             Assert.Contains(AppString.sCreditTitle + ": 12.5", Find<Label>(list, "lblSum").Text);
             list.Dispose();
+        }
+
+        [Fact]
+        public void Income_rows_keep_the_voucher_number()
+        {
+            var input = new CashInputFrm();
+            input.Show();
+            Find<MaskedTextBox>(input, "maskedTextBox1").Text = "0703";
+            Find<TextBox>(input, "textBox00").Text = "收回货款";
+            Find<TextBox>(input, "textBox01").Text = "300";
+            Find<TextBox>(input, "textBox10").Text = "收回押金";
+            Find<TextBox>(input, "textBox11").Text = "50";
+
+            Assert.Equal(new[] { AppString.sSaveConfirm, AppString.sSuccess }, Save(input));
+
+            Assert.Equal(new[] { "07-03", "07-03" }, new[] { "收回货款", "收回押金" }.Select(n => server.Table("cash").Select("CashSummary='" + n + "'").Single()["CashNo"]));
         }
 
         [Fact]
@@ -102,6 +120,31 @@ namespace CyreVik.Tests
             Assert.Equal(Convert.ToInt32(row["ID"]), grid.Rows[1].Cells[1].Value);
             Assert.Equal(23000.5m, grid.Rows[1].Cells[6].Value);
             sdq.Dispose();
+        }
+
+        [Fact]
+        public void A_reading_is_saved_with_its_value_under_a_decimal_comma_culture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("sv-SE");
+            try
+            {
+                var sdq = new SdqFrm();
+                sdq.Show();
+                var grid = Find<DataGridView>(sdq, "dataGridView1");
+                grid.Rows[0].Cells[5].Value = 96.5m;
+                grid.Rows[0].Cells[6].Value = 24000.25m;
+
+                Assert.Equal(new[] { AppString.sSaveConfirm }, Click(sdq, 0, 9));
+
+                DataRow row = server.Table("sdq").Select("Ac_0=24000.25").Single();
+                Assert.Equal(96.5, row["Steam_0"]);
+                sdq.Dispose();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]

@@ -165,6 +165,48 @@ namespace CyreVik.Tests
         }
 
         [Fact]
+        public void The_client_picker_keeps_the_ticks_made_before_filtering()
+        {
+            var f = new SettlementFrm1();
+            f.Show();
+            Find<Label>(f, "lblClientGuid").Text = ClientGuid;
+            string label = null;
+            Dialogs.Run(() => Call(f, "cbxClientName_Click", null, EventArgs.Empty), Later(d =>
+            {
+                var clb = Find<CheckedListBox>(d, "checkedListBox1");
+                clb.SetItemChecked(clb.Items.Cast<DataRowView>().ToList().FindIndex(r => r["ClientName"].ToString() == "华美制衣"), true);
+                Find<TextBox>(d, "cbkh").Text = "华美";
+                Find<TextBox>(d, "cbkh").Text = "";
+                label = Find<Label>(d, "labDriver").Text;
+                Find<Button>(d, "button1").PerformClick();
+            }));
+
+            Assert.Equal("华美制衣," + ClientName, label);
+            Assert.Equal("dd7f32ea-43eb-41d4-903a-9fc6f34d997b," + ClientGuid, Find<Label>(f, "lblClientGuid").Text);
+            Assert.Equal("华美制衣," + ClientName, Find<TextBox>(f, "cbxClientName").Text);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void A_billing_month_with_letters_is_refused_by_the_search()
+        {
+            var f = new SettlementFrm1();
+            f.Show();
+            Find<TabControl>(f, "tabControl2").SelectedIndex = 1;
+            Find<TextBox>(f, "tbYearMonth").Text = "2021-ab";
+            Func<bool> open = () => Application.OpenForms.Cast<Form>().ToList().Any(m => m.GetType().Name == "MessageBoxForm" && m.Visible);
+            bool shown = false;
+            var messages = Dialogs.Run(() =>
+            {
+                Find<Button>(f, "button1").PerformClick();
+                Wait(() => (shown |= open()) && !open());
+            });
+
+            Assert.Equal(new[] { "结账年月的格式不对，请检查，形如：2021-09" }, messages);
+            f.Dispose();
+        }
+
+        [Fact]
         public void Compensation_and_discount_are_saved_and_give_the_net_value()
         {
             string ym = DateTime.Now.AddMonths(-4).ToString("yyyy-MM");
@@ -265,6 +307,45 @@ namespace CyreVik.Tests
             Assert.Contains("DaXie = 壹仟贰佰叁拾肆元伍角", report);
             Assert.Contains(number + "\t", report);
             f.Dispose();
+        }
+
+        [Fact]
+        public void The_priced_statement_print_captions_only_the_print_button()
+        {
+            var user = UserLoginInfo.CurrentUserInfo;
+            string rdlcSend = user.Rdlcsend, printPrice = user.PrintPrice;
+            user.Rdlcsend = "TaskPrint_tc";
+            user.PrintPrice = "1";
+            try
+            {
+                Deliver(new DateTime(2020, 1, 16), 30, 4m, "1001", "普洗");
+                var f = new StatementFrm();
+                f.Show();
+                Find<DateTimePicker>(f, "dateTimePicker1").Value = new DateTime(2020, 1, 16);
+                Find<DateTimePicker>(f, "dateTimePicker2").Value = new DateTime(2020, 1, 16);
+                Select(Find<ComboBox>(f, "cbxClient"), ClientGuid);
+                Find<Button>(f, "btnSearch").PerformClick();
+
+                string[] captions = null;
+                Dialogs.Run(() => Find<Button>(f, "btnPrint").PerformClick(), preview =>
+                {
+                    Assert.IsType<TaskPrintFrm_tc_price>(preview);
+                    // The report viewer's toolbar also holds its print layout and page setup buttons.
+                    ToolStrip bar = Find<ReportViewer>(preview, "reportViewer1").Controls.OfType<ToolStrip>().Single();
+                    bar.Items.Add(new ToolStripButton("Print Layout") { Name = "printPreview" });
+                    bar.Items.Add(new ToolStripButton("Page Setup") { Name = "pageSetup" });
+                    Find<RadioButton>(preview, "radioButton1").Checked = true;
+                    captions = bar.Items.OfType<ToolStripButton>().Select(b => b.Text).ToArray();
+                    preview.Close();
+                });
+                Assert.Equal(new[] { "打 印 ", "Print Layout", "Page Setup" }, captions);
+                f.Dispose();
+            }
+            finally
+            {
+                user.Rdlcsend = rdlcSend;
+                user.PrintPrice = printPrice;
+            }
         }
 
         [Fact]
