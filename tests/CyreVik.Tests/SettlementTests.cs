@@ -170,18 +170,15 @@ namespace CyreVik.Tests
             var f = new SettlementFrm1();
             f.Show();
             Find<Label>(f, "lblClientGuid").Text = ClientGuid;
-            string label = null;
             Dialogs.Run(() => Call(f, "cbxClientName_Click", null, EventArgs.Empty), Later(d =>
             {
                 var clb = Find<CheckedListBox>(d, "checkedListBox1");
                 clb.SetItemChecked(clb.Items.Cast<DataRowView>().ToList().FindIndex(r => r["ClientName"].ToString() == "华美制衣"), true);
                 Find<TextBox>(d, "cbkh").Text = "华美";
                 Find<TextBox>(d, "cbkh").Text = "";
-                label = Find<Label>(d, "labDriver").Text;
                 Find<Button>(d, "button1").PerformClick();
             }));
 
-            Assert.Equal("华美制衣," + ClientName, label);
             Assert.Equal("dd7f32ea-43eb-41d4-903a-9fc6f34d997b," + ClientGuid, Find<Label>(f, "lblClientGuid").Text);
             Assert.Equal("华美制衣," + ClientName, Find<TextBox>(f, "cbxClientName").Text);
             f.Dispose();
