@@ -108,6 +108,8 @@ namespace CyreVik
         /// <param name="e"></param>
         private void button1_Click(object sender, EventArgs e)
         {
+            // Back to the whole list, so checked clients that the filter hides are returned too.
+            cbkh.Text = "";
             string str = string.Empty;
             for (int i = 0; i < checkedListBox1.Items.Count; i++)
             {

@@ -174,8 +174,7 @@ namespace CyreVik.Tests
             {
                 var clb = Find<CheckedListBox>(d, "checkedListBox1");
                 clb.SetItemChecked(clb.Items.Cast<DataRowView>().ToList().FindIndex(r => r["ClientName"].ToString() == "华美制衣"), true);
-                Find<TextBox>(d, "cbkh").Text = "华美";
-                Find<TextBox>(d, "cbkh").Text = "";
+                Find<TextBox>(d, "cbkh").Text = "新潮";
                 Find<Button>(d, "button1").PerformClick();
             }));
 
