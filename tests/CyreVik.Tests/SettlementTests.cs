@@ -190,15 +190,15 @@ namespace CyreVik.Tests
             f.Show();
             Find<TabControl>(f, "tabControl2").SelectedIndex = 1;
             Find<TextBox>(f, "tbYearMonth").Text = "2021-ab";
-            Func<bool> open = () => Application.OpenForms.Cast<Form>().ToList().Any(m => m.GetType().Name == "MessageBoxForm" && m.Visible);
-            bool shown = false;
-            var messages = Dialogs.Run(() =>
-            {
-                Find<Button>(f, "button1").PerformClick();
-                Wait(() => (shown |= open()) && !open());
-            });
+            Func<Form> box = () => Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(m => m.GetType().Name == "MessageBoxForm" && m.Visible);
+            Find<Button>(f, "button1").PerformClick();
 
-            Assert.Equal(new[] { "结账年月的格式不对，请检查，形如：2021-09" }, messages);
+            // The search's own thread shows the message; it is answered on that thread.
+            Wait(() => box() != null);
+            Form shown = box();
+            Assert.Equal("结账年月的格式不对，请检查，形如：2021-09", shown.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(shown));
+            shown.BeginInvoke(new Action(shown.Close));
+            Wait(() => box() == null);
             f.Dispose();
         }
 
