@@ -100,10 +100,10 @@ namespace CyreVik
                     toolStrip.Size = new Size(95, 95);
                     toolStrip.Padding = new Padding(0);
 
-                    // Every ToolStripButton in the strip is relabelled, hidden ones included.
+                    // Only the print button is relabelled; page setup and print layout keep their own captions.
                     foreach (ToolStripItem item in toolStrip.Items)
                     {
-                        if (item is ToolStripButton button)
+                        if (item is ToolStripButton button && button.Name == "print")
                         {
                             // 设置按钮大小和样式
                             button.Padding = new Padding(0);

@@ -444,7 +444,7 @@ namespace CyreVik
                     // 2. 处理每个按钮
                     foreach (ToolStripItem item in toolStrip.Items)
                     {
-                        if (item is ToolStripButton button)
+                        if (item is ToolStripButton button && button.Name == "print")
                         {
                             // 移除边距
                             button.Padding = new Padding(0);

@@ -77,7 +77,7 @@ namespace CyreVik
                     // 3. 设置按钮之间的间距
                     foreach (ToolStripItem item in toolStrip.Items)
                     {
-                        if (item is ToolStripButton button)
+                        if (item is ToolStripButton button && button.Name == "print")
                         {
                             // 设置每个按钮的Padding
                             button.Padding = new Padding(0); // 按钮内边距
