@@ -152,9 +152,9 @@ namespace CyreVik
             string retureStr = transClient.GetProofCraftImg(sKey, iProofNo);
             if (!string.IsNullOrEmpty(retureStr))
             {
-                // Whatever the service sends as "||" is folded into a single "|" before splitting,
-                // so segment 0 is the craft list, 1 the chosen processes and 2 the pictures.
-                string[] sifCraft = retureStr.Replace("||", "|").Split('|');
+                // Split on '|', an empty segment (no chosen process or no picture) keeping its
+                // place, so segment 0 is the craft list, 1 the chosen processes and 2 the pictures.
+                string[] sifCraft = retureStr.Split('|');
                 dtCraftList.Columns.Add("craftCode", System.Type.GetType("System.String"));
                 dtCraftList.Columns.Add("CraftStyle", System.Type.GetType("System.String"));
                 dtCraftList.Columns.Add("craftLevel", System.Type.GetType("System.Int32"));
@@ -171,9 +171,9 @@ namespace CyreVik
                 //已选工艺及图片处理
                 if (sifCraft.Length > 1)
                 {
-                    _listProcess = JsonConvert.DeserializeObject<List<ProofProcessInfo>>(sifCraft[1]);
-                    // Index 2 is read whenever Length > 1, so a reply with exactly two segments
-                    // throws here.
+                    _listProcess = JsonConvert.DeserializeObject<List<ProofProcessInfo>>(sifCraft[1]) ?? new List<ProofProcessInfo>();
+                    // Index 2 is read whenever Length > 1: the reply keeps all three segments,
+                    // empty ones included.
                     if (!string.IsNullOrEmpty(sifCraft[2]))
                     {
                         listPic = JsonConvert.DeserializeObject<List<PicInfo>>(sifCraft[2]);
@@ -199,17 +199,25 @@ namespace CyreVik
         }
         private void DoSomething(object o)
         {
-            List<PicInfo> list = (List<PicInfo>)o;
-            if (list.Count > 0)
+            try
             {
-                foreach (PicInfo p in list)
+                List<PicInfo> list = (List<PicInfo>)o;
+                if (list.Count > 0)
                 {
-                    DirectDownloadFiles(p.filePath);
-                }
-                // PictureBox may only be touched on the UI thread, so the first picture is
-                // marshalled back through Invoke once every file has been fetched.
-                this.Invoke(new MyInvokeDelegate(ChangeText), list[0].filePath);
+                    foreach (PicInfo p in list)
+                    {
+                        DirectDownloadFiles(p.filePath);
+                    }
+                    // PictureBox may only be touched on the UI thread, so the first picture is
+                    // marshalled back through Invoke once every file has been fetched.
+                    this.Invoke(new MyInvokeDelegate(ChangeText), list[0].filePath);
 
+                }
+            }
+            catch (Exception ex)
+            {
+                // A failed download, or the form closed before the downloads end.
+                CommonFun.AddLog(System.DateTime.Now.ToString() + "||ex=" + ex.Message.ToString(), "DevProofImgErr");
             }
         }
         delegate void MyInvokeDelegate(string name);

@@ -21,7 +21,7 @@ namespace CyreVik
         private string sKey = UserLoginInfo.CurrentUserInfo.EncryptStr;
         private string sData = string.Empty;
         DataSet ds = new DataSet();
-        private int iSelect = -1;//选择初检工艺
+        private ListViewItem selectItem = null;//选择初检工艺
 
         public FirstProcessFrm(string sTaskNo)
         {
@@ -412,8 +412,10 @@ namespace CyreVik
                 }
 
                 ListViewItem currentItem = FirstProduct.ListAllMethod(fpid, fp);
-                // iSelect is -1 when a new step is being added, so it goes at the end. An edited
-                // step is put back in its own slot so the step order stays the same.
+                // iSelect is -1 when a new step is being added (or the step being edited has been
+                // deleted since), so it goes at the end. An edited step is put back in its own
+                // slot, where it is now after deletes and drags, so the step order stays the same.
+                int iSelect = selectItem == null ? -1 : selectItem.Index;
                 if (iSelect < 0)
                 {
                     listView_All.Items.Add(currentItem);
@@ -423,9 +425,9 @@ namespace CyreVik
                     listView_All.Items.RemoveAt(iSelect);
                     listView_All.Items.Insert(iSelect, currentItem);
                 }
-                // The index is reset whether the step was added or replaced, so the next submit
+                // The step is reset whether it was added or replaced, so the next submit
                 // appends unless a step is picked for editing again.
-                iSelect = -1;
+                selectItem = null;
                 ClearEdit();
             }
             catch
@@ -491,9 +493,9 @@ namespace CyreVik
             // filled only when that gives a step back.
             if (fp != null)
             {
-                // The row index is kept so btnSubmit_Click replaces this step instead of adding a
+                // The row is kept so btnSubmit_Click replaces this step instead of adding a
                 // new one.
-                iSelect = listView_All.SelectedItems[0].Index;
+                selectItem = listView_All.SelectedItems[0];
                 //选中的工艺绑定
                 foreach (InputFun.ListItem item in cbxCraft.Items)
                 {
@@ -565,6 +567,8 @@ namespace CyreVik
                 ListViewItem Items = (ListViewItem)drag.Key.Clone();
                 Items.Name = drag.Key.Name;
                 this.listView_All.Items.Insert(InsertionIndex, Items);//索引处插入新额选项
+                // A step picked for editing is now its copy.
+                if (drag.Key == selectItem) selectItem = Items;
 
                 // The original is removed only after the clone is inserted. When the original sat
                 // before the insertion point, removing it shifts later items left by one, so the

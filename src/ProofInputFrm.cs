@@ -193,11 +193,10 @@ namespace CyreVik
             }
             if (!string.IsNullOrEmpty(imgResMsg))
             {
-                // The reply is split on '|' after "||" is collapsed to "|". That collapse also
-                // drops an empty middle field, so the indexes below assume each field is present.
-                // Part 0 is the craft list, part 1 the proof process list, and part 2 the picture
-                // list.
-                string[] mgs = imgResMsg.Replace("||", "|").Split('|');
+                // The reply is split on '|', and a field left empty (no process or no picture)
+                // keeps its place. Part 0 is the craft list, part 1 the proof process list, and
+                // part 2 the picture list.
+                string[] mgs = imgResMsg.Split('|');
                 this.dtCraftList.Columns.Add("craftCode", typeof(string));
                 this.dtCraftList.Columns.Add("CraftStyle", typeof(string));
                 this.dtCraftList.Columns.Add("craftLevel", typeof(int));
@@ -214,7 +213,7 @@ namespace CyreVik
                 //第二个是试样工艺
                 if (mgs.Length > 1)
                 {
-                    this._listProcess = Newtonsoft.Json.JsonConvert.DeserializeObject<List<ProofProcessInfo>>(mgs[1]);
+                    this._listProcess = Newtonsoft.Json.JsonConvert.DeserializeObject<List<ProofProcessInfo>>(mgs[1]) ?? new List<ProofProcessInfo>();
                     //第三个是图片名称
                     if (!string.IsNullOrEmpty(mgs[2]))
                     {
@@ -226,9 +225,10 @@ namespace CyreVik
                             this.btnNext.Visible = true;
                             // Pictures are downloaded on a pool thread so the form stays
                             // responsive. The first picture is shown only after every file has
-                            // been fetched.
+                            // been fetched. The thread gets its own copy of the list, which
+                            // upload and delete change meanwhile.
                             WaitCallback w1 = new WaitCallback(DoSomething);
-                            ThreadPool.QueueUserWorkItem(w1, ListPic);
+                            ThreadPool.QueueUserWorkItem(w1, new List<PicInfo>(ListPic));
                         }
                         else
                         {
@@ -244,15 +244,23 @@ namespace CyreVik
         //线程的函数
         void DoSomething(object o)
         {
-            List<PicInfo> listPath = (List<PicInfo>)o;
-            if (listPath.Count > 0)
+            try
             {
-                foreach (var sFileName in listPath)
+                List<PicInfo> listPath = (List<PicInfo>)o;
+                if (listPath.Count > 0)
                 {
-                    DirectDownloadFiles(sFileName.filePath);
+                    foreach (var sFileName in listPath)
+                    {
+                        DirectDownloadFiles(sFileName.filePath);
+                    }
+                    //下载完成后，实例化一个主线程加载图片的delegat
+                    this.Invoke(new MyInvokeDelegate(ChangeText), new object[] { listPath[0].filePath });
                 }
-                //下载完成后，实例化一个主线程加载图片的delegat
-                this.Invoke(new MyInvokeDelegate(ChangeText), new object[] { listPath[0].filePath });
+            }
+            catch (Exception ex)
+            {
+                // A failed download, or the form closed before the downloads end.
+                CommonFun.AddLog(System.DateTime.Now.ToString() + "||ex=" + ex.Message.ToString(), "ProofImgErr");
             }
         }
 
@@ -745,8 +753,11 @@ namespace CyreVik
 
         private void EdittoolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            // This assumes the context menu opened over a selected item. With nothing selected,
-            // SelectedItems[0] throws.
+            // The context menu can open over an empty area, with nothing selected.
+            if (this.listView_All.SelectedItems.Count == 0)
+            {
+                return;
+            }
             int index = this.listView_All.SelectedItems[0].Index;
             ListViewItem item = this.listView_All.SelectedItems[0];
             var vItem = this.listView_All.SelectedItems[0].Name;

@@ -51,12 +51,18 @@ namespace TransWebService
             return "1";
         }
 
-        /// <summary>"crafts|the proof's crafts|its pictures": every craft {a, b, c}, ProofProcessInfo rows, PicInfo rows.</summary>
+        /// <summary>"crafts|the proof's crafts|its pictures": every craft {a, b, c}, ProofProcessInfo rows, PicInfo rows; a part
+        /// without rows is empty (the forms test the picture part with IsNullOrEmpty).</summary>
         public static string GetProofCraftImg(Req r)
         {
             string no = r.Arg("iProofNo");
-            return Store.Json(Store.Pick(Store.Table("crafts"), "a", "b", "c")) + "|" + Store.Json(Store.Table("proofprocess").Where(p => Store.Str(p, "ProofNo") == no))
-                + "|" + Store.Json(Store.Pick(Store.Table("proofimgs").Where(p => Store.Str(p, "ProofNo") == no), "filePath", "addTime"));
+            return Part(Store.Pick(Store.Table("crafts"), "a", "b", "c")) + "|" + Part(Store.Table("proofprocess").Where(p => Store.Str(p, "ProofNo") == no))
+                + "|" + Part(Store.Pick(Store.Table("proofimgs").Where(p => Store.Str(p, "ProofNo") == no), "filePath", "addTime"));
+        }
+
+        static string Part(IEnumerable<JObject> rows)
+        {
+            return rows.Any() ? Store.Json(rows) : "";
         }
 
         /// <summary>sData: "proof JSON|craft codes,|task numbers|picture names"; sCraft: the steps (FirstProduct JSON) or "".

@@ -134,6 +134,142 @@ namespace CyreVik.Tests
             main.Dispose();
         }
 
+        /// <summary>Pumps the form's messages until its picture box shows a picture (or about 5 s pass).</summary>
+        static string ShownPicture(Form f)
+        {
+            var box = F<PictureBox>(f, "pictureBox1");
+            for (int i = 0; i < 250 && box.ImageLocation == null; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return box.ImageLocation;
+        }
+
+        [Fact]
+        public void Proof_without_crafts_or_steps_is_reopened_with_its_picture()
+        {
+            string styleNo = "NS" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string pic = styleNo + ".jpg";
+            string file = AppDomain.CurrentDomain.BaseDirectory + "DownloadFiles/" + pic;
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            new System.Drawing.Bitmap(2, 2).Save(file, System.Drawing.Imaging.ImageFormat.Jpeg);
+            var main = new Form { IsMdiContainer = true };
+            main.Show();
+            var list = new ProofListFrm { MdiParent = main };
+            list.Show();
+            var frm = new ProofInputFrm(null, "");
+            frm.Show();
+            Fill(frm, "4");
+            F<TextBox>(frm, "tbStyleNumber").Text = styleNo;
+            frm.ListPic = new List<PicInfo> { new PicInfo { filePath = pic, addTime = DateTime.Now.AddYears(1).ToString("yyyy-MM-dd") } };
+            Assert.Equal(new[] { AppString.sSuccess }, Dialogs.Run(() => Click(frm, "btnSubmit")));
+            string no = server.Table("proofs").Select("StyleNo='" + styleNo + "'").Single()["ProofNo"].ToString();
+
+            OpenRow(list, "ProofNo", no);
+            var reopened = (ProofInputFrm)Application.OpenForms["ProofInputFrm"];
+            Assert.EndsWith(pic, ShownPicture(reopened));
+            // Edit over the empty step list, with no step selected.
+            Assert.Empty(Dialogs.Run(() => F<ToolStripMenuItem>(reopened, "EdittoolStripMenuItem2").PerformClick()));
+            Assert.Equal(new[] { AppString.sSuccess }, Dialogs.Run(() => Click(reopened, "btnSubmit")));
+            var dev = new DevProofInputFrm(new ProofingInfo { ProofNo = int.Parse(no), CreatDate = DateTime.Now }, "");
+            dev.Show();
+            Assert.EndsWith(pic, ShownPicture(dev));
+            Fill(dev, "4");
+            Assert.Equal(new[] { AppString.sSuccess }, Dialogs.Run(() => Click(dev, "btnSubmit")));
+            Assert.Empty(server.Table("proofprocess").Select("ProofNo=" + no));
+            Assert.Single(server.Table("proofimgs").Select("ProofNo=" + no));
+            list.Dispose();
+            main.Dispose();
+        }
+
+        [Fact]
+        public void Pictures_still_downloading_survive_an_added_picture_and_a_closed_form()
+        {
+            var client = new TransWebServiceSoapClient();
+            var stream = new MemoryStream();
+            new System.Drawing.Bitmap(2, 2).Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
+            string prefix = "DL" + Guid.NewGuid().ToString("N").Substring(0, 8) + "_";
+            var pics = Enumerable.Range(0, 12).Select(i => prefix + i + ".jpg").ToList();
+            foreach (string pic in pics)
+                client.UploadFile("k", "proof\\" + pic, Convert.ToBase64String(stream.ToArray()));
+            var p = new ProofingInfo { StyleNo = prefix, Quantity = 1, CreatDate = DateTime.Now };
+            p.ProofNo = int.Parse(client.EditProofingData("k", Newtonsoft.Json.JsonConvert.SerializeObject(p) + "|||" + string.Join(",", pics), ""));
+            string folder = AppDomain.CurrentDomain.BaseDirectory + "DownloadFiles/";
+            Func<bool> downloaded = () => pics.All(pic => File.Exists(folder + pic));
+            Action removeLocal = () => pics.ForEach(pic => File.Delete(folder + pic));
+            removeLocal();
+
+            // A picture is added (as Upload does) while the first ones are still downloading.
+            var frm = new ProofInputFrm(p, "");
+            frm.Show();
+            for (int i = 0; i < 5000 && !File.Exists(folder + pics[0]); i++)
+                System.Threading.Thread.Sleep(1);
+            frm.ListPic.Add(new PicInfo { filePath = "added.jpg", addTime = DateTime.Now.AddYears(1).ToString("yyyy-MM-dd") });
+            Assert.EndsWith(pics[0], ShownPicture(frm));
+            Assert.True(downloaded());
+            frm.Dispose();
+
+            // The form is closed before its downloads end.
+            foreach (Func<Form> open in new Func<Form>[] { () => new ProofInputFrm(p, ""), () => new DevProofInputFrm(p, "") })
+            {
+                removeLocal();
+                var closed = open();
+                closed.Show();
+                closed.Dispose();
+                for (int i = 0; i < 500 && !downloaded(); i++)
+                    System.Threading.Thread.Sleep(10);
+                System.Threading.Thread.Sleep(500);
+                Assert.True(downloaded());
+            }
+        }
+
+        [Fact]
+        public void First_process_step_edit_replaces_its_step_after_a_delete_or_drag()
+        {
+            var frm = new FirstProcessFrm("");
+            frm.Show();
+            F<TextBox>(frm, "tbFirstQuantity").Text = "30";
+            var steps = F<ListView>(frm, "listView_All");
+            Func<string> memos = () => string.Join(",", steps.Items.Cast<ListViewItem>().Select(i => i.Name.Split('|')[5]));
+            Action<string> add = memo =>
+            {
+                F<ComboBox>(frm, "cbxCraft").SelectedIndex = 1;
+                F<TextBox>(frm, "tbMemo").Text = memo;
+                Assert.Empty(Dialogs.Run(() => Click(frm, "btnSubmit")));
+            };
+            Action<int> select = index =>
+            {
+                foreach (ListViewItem item in steps.Items) item.Selected = item.Index == index;
+            };
+            add("A");
+            add("B");
+
+            // B is picked for editing, then A is deleted.
+            select(1);
+            F<ToolStripMenuItem>(frm, "EdittoolStripMenuItem2").PerformClick();
+            select(0);
+            Dialogs.Run(() => F<ToolStripMenuItem>(frm, "DeltoolStripMenuItem2").PerformClick());
+            F<TextBox>(frm, "tbMemo").Text = "B2";
+            Assert.Empty(Dialogs.Run(() => Click(frm, "btnSubmit")));
+            Assert.Equal("B2", memos());
+
+            // C is picked for editing, then dragged before B2.
+            add("C");
+            select(1);
+            F<ToolStripMenuItem>(frm, "EdittoolStripMenuItem2").PerformClick();
+            steps.InsertionMark.Index = 0;
+            steps.InsertionMark.AppearsAfterItem = false;
+            var data = new DataObject(new Dictionary<ListViewItem, int> { { steps.Items[1], 1 } });
+            typeof(FirstProcessFrm).GetMethod("listView_All_DragDrop", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(frm, new object[] { steps, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move) });
+            Assert.Equal("C,B2", memos());
+            F<TextBox>(frm, "tbMemo").Text = "C2";
+            Assert.Empty(Dialogs.Run(() => Click(frm, "btnSubmit")));
+            Assert.Equal("C2,B2", memos());
+            Dialogs.Run(() => frm.Close());
+        }
+
         [Theory]
         [InlineData("0", "", "sQtyError")]
         [InlineData("x", "", "sQtyError")]
