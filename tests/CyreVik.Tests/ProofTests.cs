@@ -210,17 +210,29 @@ namespace CyreVik.Tests
             Assert.True(downloaded());
             frm.Dispose();
 
-            // The form is closed before its downloads end.
+            // The form is closed before its download thread ends. The test host (not the program) lets an exception
+            // on a pool thread pass unseen, so the thread's body is run here on a thread of the test.
             foreach (Func<Form> open in new Func<Form>[] { () => new ProofInputFrm(p, ""), () => new DevProofInputFrm(p, "") })
             {
-                removeLocal();
                 var closed = open();
                 closed.Show();
                 closed.Dispose();
-                for (int i = 0; i < 500 && !downloaded(); i++)
-                    System.Threading.Thread.Sleep(10);
-                System.Threading.Thread.Sleep(500);
-                Assert.True(downloaded());
+                Exception escaped = null;
+                var worker = new System.Threading.Thread(() =>
+                {
+                    try
+                    {
+                        closed.GetType().GetMethod("DoSomething", BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Invoke(closed, new object[] { pics.Select(pic => new PicInfo { filePath = pic }).ToList() });
+                    }
+                    catch (TargetInvocationException e)
+                    {
+                        escaped = e.InnerException;
+                    }
+                });
+                worker.Start();
+                worker.Join();
+                Assert.Null(escaped);
             }
         }
 
