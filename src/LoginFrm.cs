@@ -106,7 +106,7 @@ namespace CyreVik
                     return;
                 }
             }
-            catch (WebException webEx)
+            catch (Exception webEx) when (webEx is WebException || webEx is System.ServiceModel.CommunicationException || webEx is TimeoutException)
             {
                 if (webEx.Message.Contains(".com") || webEx.Message.Contains("TransWeb"))
                 {
@@ -181,7 +181,7 @@ namespace CyreVik
                 lblCultureInfo.Text = AppString.CurrentUICulture + " Ver:" + UserLoginInfo.CurrentUserInfo.AppVersion;
                 lblLink.Text = AppString.ServiceLink;
                 string url = "http://" + UserLoginInfo.CurrentUserInfo.DomainName + "." + UserLoginInfo.CurrentUserInfo.SystemDomain + "/shaxi.ashx";
-                string lastCompanyName = GetResponseFromAshx(url);
+                string lastCompanyName = GetResponseFromAshx(url) ?? string.Empty;
                 if (!string.IsNullOrEmpty(UserLoginInfo.CurrentUserInfo.TransKey) && string.IsNullOrEmpty(lastCompanyName))
                 {
                     MessageBox.Show("网络宽带不稳定或不通,请检查网络或宽带");
@@ -277,10 +277,13 @@ namespace CyreVik
                 else
                     CommonFun.DoGetPNGFile(urlString, urlPath);
 
-                BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(urlPath)));
-                label1.ForeColor = Color.White;
-                label2.ForeColor = Color.White;
-                lblCompanyName.ForeColor = Color.White;
+                Invoke(new Action(() =>
+                {
+                    BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(urlPath)));
+                    label1.ForeColor = Color.White;
+                    label2.ForeColor = Color.White;
+                    lblCompanyName.ForeColor = Color.White;
+                }));
             }
             catch (Exception ex)
             {

@@ -347,7 +347,7 @@ namespace CyreVik
                 {
                     CommonFun.DoGetPNGFile(sURL, sFileName);
                 }
-                this.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(sFileName)));
+                this.Invoke(new Action(() => this.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(sFileName)))));
             }
             catch (Exception ex)
             {
@@ -361,7 +361,7 @@ namespace CyreVik
             catch (Exception ex)
             {
                 MessageBox.Show(AppString.sSystemRequirement + @"获取系统数据有错" + ex.Message.ToString());
-                Close();
+                this.Invoke(new Action(Close));
                 return;
             }
 
@@ -723,7 +723,7 @@ namespace CyreVik
             else
             {
                 MessageBox.Show(AppString.sSystemRequirement);
-                Close();
+                this.Invoke(new Action(Close));
             }
             
             //缓存不可视工序
@@ -753,7 +753,7 @@ namespace CyreVik
             }
             else {
                 MessageBox.Show(AppString.sStyleTitle+" "+AppString.sTypeTitle);
-                Close();
+                this.Invoke(new Action(Close));
             }
             #endregion
 

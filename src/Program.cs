@@ -35,7 +35,7 @@ namespace CyreVik
         {
             // Under Mono a WCF call made where WinForms' synchronization context is installed may hang until its timeout.
             WindowsFormsSynchronizationContext.AutoInstall = false;
-            try { SetAccess("Users", Application.StartupPath); } catch (PlatformNotSupportedException) { }
+            try { SetAccess("Users", Application.StartupPath); } catch (PlatformNotSupportedException) { } catch (UnauthorizedAccessException) { }
             try
             {
                 string sFileName = System.AppDomain.CurrentDomain.BaseDirectory + "\\Chinese.frl";
@@ -63,7 +63,7 @@ namespace CyreVik
                 sComputerInfo = sComputerInfo.Replace("\x06\x18", "");
                 UserLoginInfo.CurrentUserInfo.CurrentComputer = sComputerInfo;
 
-                try { PermissionManager.AddSecurityControll2Folder(AppDomain.CurrentDomain.BaseDirectory); } catch (PlatformNotSupportedException) { }
+                try { PermissionManager.AddSecurityControll2Folder(AppDomain.CurrentDomain.BaseDirectory); } catch (PlatformNotSupportedException) { } catch (UnauthorizedAccessException) { }
 
                 string sAppName = "CyreVik.exe.config";
                 string xmlpath = AppDomain.CurrentDomain.BaseDirectory + sAppName;
@@ -306,7 +306,7 @@ namespace CyreVik
                     foreach (string file in fName)//遍历文件名  
                     {
                         string s = Path.GetFileName(file);
-                        if (s.ToUpper().Contains(UserLoginInfo.CurrentUserInfo.DomainName.ToLower() + ".FRX"))
+                        if (s.ToUpper().Contains(UserLoginInfo.CurrentUserInfo.DomainName.ToUpper() + ".FRX"))
                         {
                             lst.Add(file.ToUpper());
                         }
@@ -451,8 +451,8 @@ namespace CyreVik
                     {
                         try
                         {
-                            isUpdateVer = true;
                             Process.Start("UpdateApp.exe");
+                            isUpdateVer = true;
                         }
                         catch (Exception eex)
                         {

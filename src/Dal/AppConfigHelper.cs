@@ -16,7 +16,7 @@ namespace CyreVik.Dal
             foreach (XmlNode nodex in nodexs)
             {
                 XmlAttributeCollection attributexs = nodex.Attributes;
-                string v = attributexs["key"].Value;
+                string v = attributexs["key"]?.Value ?? string.Empty;
                 if (v.ToLower().Equals(key.ToLower()))
                 {
                     attributexs["value"].Value = value;

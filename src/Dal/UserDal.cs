@@ -144,7 +144,7 @@ namespace CyreVik.Dal
                 GroupBox gb = obj as GroupBox;
                 if (gb != null)
                 {
-                    string wordstmp2 = "[工号]";
+                    string wordstmp2 = "[" + fullobjname + "]";
                     if (AppString.dicString.ContainsKey(wordstmp2))
                     {
                         gb.Text = AppString.dicString[wordstmp2].ToString();

@@ -415,8 +415,7 @@ namespace CyreVik.Model
         /// </summary>
         public static void ViewFunction(object con,string lstCon="")
 		{
-            // An empty FunctionList yields one empty entry; with Equals that matches only controls
-            // with an empty Name, but with Contains below every entry contains an empty name.
+            // An empty FunctionList yields one empty entry, which matches only controls with an empty Name.
             string[] funList=UserLoginInfo.CurrentUserInfo.FunctionList.Split(',');
 			if (con is System.Windows.Forms.ToolStrip)
 			{
@@ -428,10 +427,9 @@ namespace CyreVik.Model
 						string name = item.Name;
                         foreach (string fun in funList)
                         {
-                            // ToolStripButtons are matched by case-insensitive substring, so an
-                            // entry "btnSave2" also shows a button named "btnSave"; the other
+                            // ToolStripButtons are matched by whole name, ignoring case; the other
                             // branches use exact, case-sensitive Equals.
-                            if (fun.ToLower().Contains(name.ToLower()))
+                            if (fun.ToLower().Equals(name.ToLower()))
                             {
                                 item.Visible = true;
                                 break;
@@ -453,10 +451,9 @@ namespace CyreVik.Model
 			}
 			if (con is System.Windows.Forms.ContextMenuStrip)
 			{
-				// The cast in foreach throws InvalidCastException if the strip holds a separator
-				// or any item that is not a ToolStripMenuItem; the same holds for the
-				// DropDownItems and MenuStrip loops below.
-				foreach (System.Windows.Forms.ToolStripMenuItem item in ((System.Windows.Forms.ContextMenuStrip)con).Items)
+				// Items are walked as ToolStripItem, so separators and other items pass as well;
+				// the same holds for the DropDownItems and MenuStrip loops below.
+				foreach (System.Windows.Forms.ToolStripItem item in ((System.Windows.Forms.ContextMenuStrip)con).Items)
 				{
 					string name = item.Name;
                     foreach (string fun in funList)
@@ -476,7 +473,7 @@ namespace CyreVik.Model
 			}
 			if (con is System.Windows.Forms.ToolStripMenuItem)
 			{
-				foreach (System.Windows.Forms.ToolStripMenuItem item in ((System.Windows.Forms.ToolStripMenuItem)con).DropDownItems)
+				foreach (System.Windows.Forms.ToolStripItem item in ((System.Windows.Forms.ToolStripMenuItem)con).DropDownItems)
 				{
 					string name = item.Name;
                     foreach (string fun in funList)
@@ -497,7 +494,7 @@ namespace CyreVik.Model
 			}
 			if (con is System.Windows.Forms.MenuStrip)
 			{
-				foreach (System.Windows.Forms.ToolStripMenuItem item in ((System.Windows.Forms.MenuStrip)con).Items)
+				foreach (System.Windows.Forms.ToolStripItem item in ((System.Windows.Forms.MenuStrip)con).Items)
 				{
 					string name = item.Name;
                     foreach (string fun in funList)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -87,6 +88,57 @@ namespace CyreVik.Tests
             Assert.Equal(new[] { AppString.sLinkFail }, messages);
             Assert.True(stayed);
             Assert.Null(UserLoginInfo.CurrentUserInfo.UserName);
+        }
+
+        [Fact]
+        public void Login_that_cannot_reach_the_service_shows_the_network_message_and_stays()
+        {
+            bool open = false;
+            var messages = Dialogs.Run(() => new LoginFrm().ShowDialog(), f => Later(f, () =>
+            {
+                if (!(f is LoginFrm)) { f.Close(); return; }
+                f.Controls.Find("tbCode", true)[0].Text = "admin";
+                f.Controls.Find("tbPass", true)[0].Text = "admin123";
+                // The service's address is reached through the proxy setting; nothing listens on this one.
+                var proxy = WebRequest.DefaultWebProxy;
+                WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:1");
+                try
+                {
+                    ((Button)f.Controls.Find("btnLogin", true)[0]).PerformClick();
+                }
+                finally
+                {
+                    WebRequest.DefaultWebProxy = proxy;
+                }
+                open = f.Visible && f.DialogResult == DialogResult.None;
+                f.Close();
+            }));
+
+            // Which of the handler's messages depends on the runtime's text of the failure.
+            Assert.Contains(Assert.Single(messages), new[] { "网络宽带不稳定或不通,请检查网络", AppString.sExceptionLink });
+            Assert.True(open);
+            Assert.Null(UserLoginInfo.CurrentUserInfo.UserName);
+        }
+
+        [Fact]
+        public void Login_window_takes_its_background_on_its_own_thread()
+        {
+            int uiThread = Thread.CurrentThread.ManagedThreadId;
+            var setOn = new List<int>();
+            var lf = new LoginFrm();
+            lf.BackgroundImageChanged += (s, e) => setOn.Add(Thread.CurrentThread.ManagedThreadId);
+
+            Dialogs.Run(() => lf.ShowDialog(), f => Later(f, () =>
+            {
+                for (int i = 0; i < 200 && setOn.Count == 0; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                f.Close();
+            }));
+
+            Assert.Equal(new[] { uiThread }, setOn);
         }
 
         [Fact]

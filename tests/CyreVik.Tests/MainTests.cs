@@ -117,6 +117,56 @@ namespace CyreVik.Tests
         }
 
         [Fact]
+        public void Main_window_takes_its_background_on_its_own_thread()
+        {
+            Session.Start();
+            var main = new MainFrm();
+            main.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, "MainFrm_Load");
+            main.FormClosed -= (FormClosedEventHandler)Delegate.CreateDelegate(typeof(FormClosedEventHandler), main, "MainFrm_FormClosed");
+            int uiThread = System.Threading.Thread.CurrentThread.ManagedThreadId;
+            var setOn = new List<int>();
+            main.BackgroundImageChanged += (s, e) => setOn.Add(System.Threading.Thread.CurrentThread.ManagedThreadId);
+            main.Show();
+            // The worker the main window's Load starts.
+            var worker = new System.Threading.Thread((System.Threading.ThreadStart)Delegate.CreateDelegate(typeof(System.Threading.ThreadStart), main, "MainMethod")) { IsBackground = true };
+
+            var messages = Dialogs.Run(() =>
+            {
+                worker.Start();
+                for (int i = 0; i < 400 && worker.IsAlive; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+            });
+
+            Assert.False(worker.IsAlive);
+            Assert.Empty(messages);
+            Assert.Equal(new[] { uiThread }, setOn);
+            main.Dispose();
+        }
+
+        [Fact]
+        public void Version_check_goes_on_when_the_updater_cannot_start()
+        {
+            var user = UserLoginInfo.CurrentUserInfo;
+            string version = user.AppVersion;
+            user.SystemDomain = "cyrevik.test";
+            user.AppVersion = "0.9";
+            try
+            {
+                // The stand-in's modeupdate.xml names 1.0; there is no UpdateApp.exe where the tests run.
+                var versionMethod = typeof(MainFrm).Assembly.GetType("CyreVik.Program").GetMethod("VersionMethod");
+                Assert.False((bool)versionMethod.Invoke(null, null));
+                Assert.Equal("1.0", user.AppVersion);
+            }
+            finally
+            {
+                user.AppVersion = version;
+            }
+        }
+
+        [Fact]
         public void PayMethod_reminds_while_unpaid_and_stops_once_paid()
         {
             Session.Start();

@@ -39,7 +39,9 @@ namespace CyreVik.Tests
         public void AppConfigHelper_changes_the_config_file()
         {
             string path = Path.GetTempFileName();
-            File.WriteAllText(path, "<configuration><appSettings><add key=\"WServicekey\" value=\"\" /></appSettings></configuration>");
+            // An add element without a key (a connection string) comes before the setting.
+            File.WriteAllText(path, "<configuration><connectionStrings><add name=\"db\" connectionString=\"x\" /></connectionStrings>"
+                + "<appSettings><add key=\"WServicekey\" value=\"\" /></appSettings></configuration>");
 
             AppConfigHelper.ModifyAppConfig("WServicekey", "K-123", path);
             AppConfigHelper.Add_appSettings(path);
@@ -55,26 +57,38 @@ namespace CyreVik.Tests
         [Fact]
         public void ViewFunction_shows_exactly_the_items_named_in_FunctionList()
         {
-            UserLoginInfo.CurrentUserInfo.FunctionList = "mnuTask,btnReceive";
+            UserLoginInfo.CurrentUserInfo.FunctionList = "mnuTask,btnReceive,mnuCopy";
             var menu = new MenuStrip();
             var top = new ToolStripMenuItem { Name = "mnuTask", Visible = false };
             var sub = new ToolStripMenuItem { Name = "mnuCash", Visible = false };
+            top.DropDownItems.Add(new ToolStripSeparator());
             top.DropDownItems.Add(sub);
+            menu.Items.Add(new ToolStripSeparator());
             menu.Items.Add(top);
             var tools = new ToolStrip();
             var btnReceive = new ToolStripButton { Name = "btnReceive", Visible = false };
             var btnSettle = new ToolStripButton { Name = "btnSettle", Visible = false };
+            // Its name is a part of the entry btnReceive.
+            var btnRec = new ToolStripButton { Name = "btnRec", Visible = false };
             tools.Items.Add(btnReceive);
             tools.Items.Add(btnSettle);
+            tools.Items.Add(btnRec);
+            var context = new ContextMenuStrip();
+            context.Items.Add(new ToolStripSeparator());
+            var copy = new ToolStripMenuItem { Name = "mnuCopy", Visible = false };
+            context.Items.Add(copy);
 
             AppString.ViewFunction(menu);
             AppString.ViewFunction(tools);
+            AppString.ViewFunction(context);
 
             // Available is the state Visible set; Visible itself also needs a shown parent.
             Assert.True(top.Available);
             Assert.False(sub.Available);
             Assert.True(btnReceive.Available);
             Assert.False(btnSettle.Available);
+            Assert.False(btnRec.Available);
+            Assert.True(copy.Available);
         }
 
         [Fact]
