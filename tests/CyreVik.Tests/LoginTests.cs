@@ -105,13 +105,13 @@ namespace CyreVik.Tests
                 try
                 {
                     ((Button)f.Controls.Find("btnLogin", true)[0]).PerformClick();
+                    open = f.Visible && f.DialogResult == DialogResult.None;
                 }
                 finally
                 {
                     WebRequest.DefaultWebProxy = proxy;
+                    f.Close();
                 }
-                open = f.Visible && f.DialogResult == DialogResult.None;
-                f.Close();
             }));
 
             // Which of the handler's messages depends on the runtime's text of the failure.
