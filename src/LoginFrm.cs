@@ -277,9 +277,10 @@ namespace CyreVik
                 else
                     CommonFun.DoGetPNGFile(urlString, urlPath);
 
-                Invoke(new Action(() =>
+                Image backgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(urlPath)));
+                BeginInvoke(new Action(() =>
                 {
-                    BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(urlPath)));
+                    BackgroundImage = backgroundImage;
                     label1.ForeColor = Color.White;
                     label2.ForeColor = Color.White;
                     lblCompanyName.ForeColor = Color.White;

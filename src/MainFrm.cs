@@ -347,7 +347,8 @@ namespace CyreVik
                 {
                     CommonFun.DoGetPNGFile(sURL, sFileName);
                 }
-                this.Invoke(new Action(() => this.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(sFileName)))));
+                Image backgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(sFileName)));
+                this.BeginInvoke(new Action(() => this.BackgroundImage = backgroundImage));
             }
             catch (Exception ex)
             {

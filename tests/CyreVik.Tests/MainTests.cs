@@ -133,7 +133,7 @@ namespace CyreVik.Tests
             var messages = Dialogs.Run(() =>
             {
                 worker.Start();
-                for (int i = 0; i < 400 && worker.IsAlive; i++)
+                for (int i = 0; i < 400 && (worker.IsAlive || setOn.Count == 0); i++)
                 {
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(50);
