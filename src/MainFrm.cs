@@ -347,7 +347,8 @@ namespace CyreVik
                 {
                     CommonFun.DoGetPNGFile(sURL, sFileName);
                 }
-                this.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(sFileName)));
+                Image backgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(sFileName)));
+                this.BeginInvoke(new Action(() => this.BackgroundImage = backgroundImage));
             }
             catch (Exception ex)
             {
@@ -361,7 +362,7 @@ namespace CyreVik
             catch (Exception ex)
             {
                 MessageBox.Show(AppString.sSystemRequirement + @"获取系统数据有错" + ex.Message.ToString());
-                Close();
+                this.Invoke(new Action(Close));
                 return;
             }
 
@@ -723,7 +724,7 @@ namespace CyreVik
             else
             {
                 MessageBox.Show(AppString.sSystemRequirement);
-                Close();
+                this.Invoke(new Action(Close));
             }
             
             //缓存不可视工序
@@ -753,7 +754,7 @@ namespace CyreVik
             }
             else {
                 MessageBox.Show(AppString.sStyleTitle+" "+AppString.sTypeTitle);
-                Close();
+                this.Invoke(new Action(Close));
             }
             #endregion
 
