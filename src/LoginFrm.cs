@@ -199,7 +199,9 @@ namespace CyreVik
                 if (UserLoginInfo.CurrentUserInfo.DomainName == "2016")
                 {
                     string cpuId = new ComputerDal().GetCpuID().Trim();
-                    if (cpuId == "BFEBFBFF000806C1" || "BFEBFBFF000306C37M004JGM".Contains(cpuId) || "1F8BFBFF000306C31F8BFBFF000006C3000C29754E30".Contains(cpuId))
+                    // Only a whole processor id (16 characters) is looked for in the lists: an empty or
+                    // partial reading is a substring of them too.
+                    if (cpuId.Length == 16 && (cpuId == "BFEBFBFF000806C1" || "BFEBFBFF000306C37M004JGM".Contains(cpuId) || "1F8BFBFF000306C31F8BFBFF000006C3000C29754E30".Contains(cpuId)))
                     {
                         tbCode.Text = "13800000000";
                         tbPass.Text = "PASSWORD_PLACEHOLDER";
