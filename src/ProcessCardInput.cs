@@ -127,7 +127,7 @@ namespace CyreVik
             string result = transClient.SendProcessDataDetailed(sKey, id_pk, sTitle, clientGuid, cName, iDate, ybNo, sKs, sBZ, cbNo, sGylc, FrmFileNames,sGylcM,sGylcNM, UserLoginInfo.CurrentUserInfo.UserName, acceptQty);
             // The service returns the card's key as a string; a positive value means the save
             // worked and is reused below as the id to print. A non-numeric reply throws here, and
-            // zero or less leaves the form open with no message.
+            // zero or less leaves the form open with the failure message.
             if(int.Parse(result) > 0)
             {
                 MessageBox.Show(AppString.sSuccess);
@@ -148,6 +148,10 @@ namespace CyreVik
                     fm.ShowDialog();
                 }
                 this.Close();
+            }
+            else
+            {
+                MessageBox.Show(AppString.sFail);
             }
 
         }

@@ -165,10 +165,9 @@ namespace CyreVik
                     Directory.CreateDirectory(sPath);
                 }
                 string tempFilePath;
-                // The local name has one-second resolution, so two files added within the same
-                // second get the same name. Because the copy below overwrites, the second one
-                // replaces the first on disk while both entries stay in the list.
-                tempFilePath = DateTime.Now.ToString("yyyyMMddHHmmss") + ".jpg";
+                // The local name has millisecond resolution, so two files added within the same
+                // second keep their own names.
+                tempFilePath = DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg";
                 File.Copy(opDialog.FileName, sPath + tempFilePath, true);
                 pictureBox1.ImageLocation = sPath + tempFilePath;
                
@@ -188,8 +187,7 @@ namespace CyreVik
                 PicInfo pic = new PicInfo();
                 // A date one year ahead marks a picture as added in this session. Pictures loaded
                 // from the service are assumed to carry a real, earlier date, so the save handler
-                // uploads only entries whose date equals today plus one year. Saving on a later
-                // day than the add skips them.
+                // uploads only entries whose date is still ahead, also on a later day than the add.
                 pic.addTime = DateTime.Now.AddYears(1).ToString("yyyy-MM-dd");
                 pic.filePath = tempFilePath;
                 listPic.Add(pic);
@@ -207,6 +205,10 @@ namespace CyreVik
             if (!sFunc.Contains("FlowCardDeleteToolStripMenuItem"))
             {
                 MessageBox.Show(AppString.noPower);
+                return;
+            }
+            if (pictureBox1.ImageLocation == null)
+            {
                 return;
             }
             MessageBoxButtons messButton = MessageBoxButtons.OKCancel;
@@ -349,10 +351,9 @@ namespace CyreVik
                 foreach (PicInfo p in listPic)
                 {
                     string sss = p.addTime;
-                    // This comparison must use the same format and offset that btnUpload_Click
-                    // used to tag new pictures. Otherwise nothing is recognised as new and nothing
-                    // is uploaded.
-                    if (sss.Equals(DateTime.Now.AddYears(1).ToString("yyyy-MM-dd")))
+                    // btnUpload_Click tags new pictures with a date one year ahead; a date still
+                    // ahead of now marks a picture that is not uploaded yet.
+                    if (DateTime.TryParse(sss, out DateTime addTime) && addTime > DateTime.Now)
                     {
                         string s = CommonFun.ImageDatabytestring(sPath + p.filePath);
                         // The tempFiles check means each file name is uploaded at most once, even
@@ -376,6 +377,12 @@ namespace CyreVik
             {
                 //上传数据库关系
                 string bRes = transClient.UploadProcessDataPic(sKey, kId, sFileNames);
+                // The linked pictures are new no more, so a later save neither uploads nor links
+                // them again.
+                foreach (PicInfo p in listPic.Where(q => tempFiles.Contains(q.filePath)))
+                {
+                    p.addTime = DateTime.Now.ToString("yyyy-MM-dd");
+                }
 
                 if (!string.IsNullOrEmpty(label2.Text))
                 {
@@ -407,18 +414,26 @@ namespace CyreVik
         private void DoSomething(object o)
         {
             // This runs on a thread-pool thread. The local variable shadows the listPic property
-            // and uses the list passed in, so the controls are touched only through Invoke.
-            List<PicInfo> listPic = (List<PicInfo>)o;
-            if (listPic.Count > 0)
+            // and uses the copy passed in, so the controls are touched only through Invoke.
+            // A failed download, or the form closed before the end, is logged here.
+            try
             {
-                foreach (PicInfo p in listPic)
+                List<PicInfo> listPic = (List<PicInfo>)o;
+                if (listPic.Count > 0)
                 {
-                    // Each file is downloaded one after another before anything is displayed, so
-                    // the first picture appears only once all files are present locally.
-                    DirectDownloadFiles(p.filePath);
+                    foreach (PicInfo p in listPic)
+                    {
+                        // Each file is downloaded one after another before anything is displayed, so
+                        // the first picture appears only once all files are present locally.
+                        DirectDownloadFiles(p.filePath);
+                    }
+                    //回调委托 , 修改窗体上的界面
+                    this.Invoke(new MyInvokeDelegate(ChangeText), new Object[] { listPic[0].filePath });
                 }
-                //回调委托 , 修改窗体上的界面
-                this.Invoke(new MyInvokeDelegate(ChangeText), new Object[] { listPic[0].filePath });
+            }
+            catch (Exception es)
+            {
+                CommonFun.AddLog("downloadimg=" + es.Message.ToString(), "shaxi");
             }
         }
         public void DirectDownloadFiles(string sFileName)
@@ -466,8 +481,9 @@ namespace CyreVik
                 btnPrev.Visible = true;
                 btnNext.Visible = true;
                 WaitCallback func = new WaitCallback(DoSomething);
-                // Downloads run off the UI thread so loading the form does not block.
-                ThreadPool.QueueUserWorkItem(func,listPic);
+                // Downloads run off the UI thread so loading the form does not block. The worker
+                // gets a copy, as the user may add pictures to listPic meanwhile.
+                ThreadPool.QueueUserWorkItem(func,listPic.ToList());
             }
             else
             {

@@ -183,8 +183,8 @@ namespace CyreVik
 
             if (result2.ToList().Count > 0)
             {
-                // Position in the letter list for the current prefix. It restarts at 0 whenever a
-                // prefix is seen for the first time.
+                // Position in the letter list for the current prefix: 0 for a prefix seen for the
+                // first time, else the number of groups that prefix already has.
                 int ifalg = 0;
                 result2.ToList().ForEach(q =>
                 {
@@ -200,7 +200,7 @@ namespace CyreVik
                     }
                     else
                     {
-                        ifalg = ifalg + 1;
+                        ifalg = listX.Count(c => c.Substring(0, 4) == g1);
                     }
                     // For example, two groups whose members start with "0102" get "0102A" and
                     // "0102B". The letter suffix is what later code uses to tell group rows apart
@@ -315,10 +315,7 @@ namespace CyreVik
                             int ibj = 0;
                             foreach (ListViewItem item in listView1.Items)
                             {
-                                // Contains rather than Equals is used, so a code that is a
-                                // substring of an existing item's name also counts as already
-                                // listed.
-                                if (item.Name.Contains(ckb.Name.Split('-')[0]))
+                                if (item.Name.Equals(ckb.Name.Split('-')[0]))
                                 {
                                     ibj = 1;
                                     break;
@@ -585,8 +582,8 @@ namespace CyreVik
 
         /// <summary>
         /// Restores the state passed in by the opener. Group picks are rebuilt into dictSelect
-        /// first, then the list and the checkboxes are filled. dictSelect.Add throws if two passed
-        /// codes belong to the same group.
+        /// first, then the list and the checkboxes are filled. When two passed codes belong to the
+        /// same group, the group checkbox shows the later one.
         /// </summary>
         private void BingdingListView2()
         {
@@ -601,7 +598,7 @@ namespace CyreVik
                         DataRow[] dr = dtNum.Select("craftCode='" + item.CraftCode + "'");
                         if (dr.Length > 0)
                         {
-                            dictSelect.Add(dr[0]["h"].ToString(), dr[0]["g"].ToString() + "|" + item.CraftCode + "|" + item.CraftCodeName);
+                            dictSelect[dr[0]["h"].ToString()] = dr[0]["g"].ToString() + "|" + item.CraftCode + "|" + item.CraftCodeName;
                         }
                     }
                 }
@@ -740,9 +737,9 @@ namespace CyreVik
         }
 
         /// <summary>
-        /// Re-marks the checkboxes after a search rebuild without touching the list or dictSelect,
-        /// so the user's order and picks survive filtering. It uses a smaller system font, unlike
-        /// BingdingListView2.
+        /// Re-marks the checkboxes, group picks included, after a search rebuild without touching
+        /// the list or dictSelect, so the user's order and picks survive filtering. It uses a
+        /// smaller system font, unlike BingdingListView2.
         /// </summary>
         private void OnlyLeftBingdingbyListView2()
         {
@@ -782,6 +779,18 @@ namespace CyreVik
                         }
                     }
 
+                }
+            }
+            // Group checkboxes carry the group code, so their picks are marked from dictSelect.
+            for (int j = 0; j < panel1.Controls.Count; j++)
+            {
+                if (panel1.Controls[j] is CheckBox chk && dictSelect.ContainsKey(chk.Name))
+                {
+                    string[] ss = dictSelect[chk.Name].Split('|');
+                    chk.Text = ss[2];
+                    chk.Enabled = !_listCraftCode.Exists(p => p.CraftCode == ss[1] && p.SubmitFlag > 0 && p.ColorFlag > 0);
+                    chk.Checked = true;
+                    chk.ForeColor = Color.Red;
                 }
             }
         }
@@ -887,7 +896,7 @@ namespace CyreVik
                     int ibj = 0;
                     foreach (ListViewItem item1 in listView1.Items)
                     {
-                        if (item1.Name.Contains(t_id.Split('-')[0]))
+                        if (item1.Name.Equals(t_id.Split('-')[0]))
                         {
                             ibj = 1;
                             break;
@@ -1068,9 +1077,7 @@ namespace CyreVik
                     int ibj = 0;
                     foreach (ListViewItem item1 in listView1.Items)
                     {
-                        // Contains is used, so a longer code that includes t_id counts as already
-                        // present.
-                        if (item1.Name.Contains(t_id))
+                        if (item1.Name.Equals(t_id))
                         {
                             ibj = 1;
                             break;
@@ -1440,6 +1447,8 @@ namespace CyreVik
 
             // Retrieve the dragged items.
             Dictionary<ListViewItem, int> moveItems = (Dictionary<ListViewItem, int>)e.Data.GetData(typeof(Dictionary<ListViewItem, int>));
+            // A drop from outside the list carries no items.
+            if (moveItems == null) return;
 
             // Insert a copy of each dragged item at the target index.
             // A copy must be inserted before the original item is removed
@@ -1553,9 +1562,10 @@ namespace CyreVik
         private void BtnAll_Click(object sender, EventArgs e)
         {
             // Clearing the text also raises TextChanged, which rebuilds the panel and re-marks the
-            // selection before the second rebuild here.
+            // selection before the second rebuild here, which re-marks it again.
             tbKeyWord.Text = string.Empty;
              MainMethod(dt);
+            OnlyLeftBingdingbyListView2();
         }
 
         private void ListView1_ItemChecked(object sender, ItemCheckedEventArgs e)

@@ -264,9 +264,7 @@ namespace CyreVik
                     int tag2 = 0;
                     foreach (ListViewItem lvi in listView1.Items)
                     {
-                        // This is a substring test on Name, so a code that appears inside an
-                        // existing item's code counts as already listed.
-                        if (lvi.Name.Contains(name))
+                        if (lvi.Name.Equals(name))
                         {
                             tag2 = 1;
                             break;
@@ -479,6 +477,8 @@ namespace CyreVik
             if (index == -1) return;
             if (listView1.InsertionMark.AppearsAfterItem) index++;
             Dictionary<ListViewItem, int> dictObj = (Dictionary<ListViewItem, int>)e.Data.GetData(typeof(Dictionary<ListViewItem, int>));
+            // A drop from outside the list carries no items.
+            if (dictObj == null) return;
             foreach (KeyValuePair<ListViewItem, int> v in dictObj)
             {
                 // A clone is inserted before the original is removed, so the target index stays

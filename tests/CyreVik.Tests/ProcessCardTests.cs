@@ -4,8 +4,10 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using CyreVik.Model;
+using CyreVik.TransServiceRef;
 using Xunit;
 
 namespace CyreVik.Tests
@@ -98,6 +100,89 @@ namespace CyreVik.Tests
             Assert.Equal("YB-T1", reopened);
             Assert.True(canDelete);
             list.Dispose();
+        }
+
+        static readonly string Downloads = AppDomain.CurrentDomain.BaseDirectory + "DownloadFiles" + Path.DirectorySeparatorChar;
+
+        static int NewCard(string ybkh, string fileNames)
+        {
+            return int.Parse(new TransWebServiceSoapClient().SendProcessDataDetailed(UserLoginInfo.CurrentUserInfo.EncryptStr, 0, "大货",
+                "dd7f32ea-43eb-41d4-903a-9fc6f34d997b", "华美制衣", "2024-05-01", ybkh, "长裤", "牛仔布", "", "", fileNames, "", "", "管理员", 1));
+        }
+
+        static string[] NewNames(int count)
+        {
+            return Enumerable.Range(0, count).Select(i => Guid.NewGuid().ToString("N") + ".jpg").ToArray();
+        }
+
+        /// <summary>As btnUpload_Click adds the picture the user chose.</summary>
+        static void AddPicture(ProcessCardPic pic, string name)
+        {
+            pic.listPic.Add(new PicInfo { filePath = name, addTime = DateTime.Now.AddYears(1).ToString("yyyy-MM-dd") });
+        }
+
+        static int LoggedDownloadErrors()
+        {
+            string log = AppDomain.CurrentDomain.BaseDirectory + "Log" + Path.DirectorySeparatorChar + "shaxi_" + DateTime.Now.ToString("yyyyMMdd") + ".txt";
+            return File.Exists(log) ? File.ReadAllLines(log).Count(l => l.StartsWith("downloadimg=")) : 0;
+        }
+
+        [Fact]
+        public void Pictures_added_between_two_saves_are_linked_once_and_delete_without_a_picture_asks_nothing()
+        {
+            int keyId = NewCard("YB-P2", "");
+            var pic = new ProcessCardPic(keyId);
+            pic.Show();
+            Assert.Empty(Dialogs.Run(() => Find<Button>(pic, "btnDel").PerformClick()));
+
+            Directory.CreateDirectory(Downloads);
+            string[] names = NewNames(2);
+            foreach (string name in names)
+            {
+                File.WriteAllBytes(Downloads + name, new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+                AddPicture(pic, name);
+                Assert.Equal(new[] { AppString.sSuccess }, Dialogs.Run(() => ReceiveTests.Call(pic, "button1_Click")));
+            }
+
+            Assert.Equal(names, server.Table("processcardpics").Select("keyId=" + keyId).Select(r => r["filePath"].ToString()));
+            Assert.Equal("2", Find<Label>(pic, "label2").Text);
+            pic.Dispose();
+        }
+
+        [Fact]
+        public void Pictures_still_downloading_outlast_an_added_picture_and_a_closed_form()
+        {
+            string[] shown = NewNames(200), closed = NewNames(200);
+            int errors = LoggedDownloadErrors();
+            using (var image = new Bitmap(2, 2, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+            using (var png = new MemoryStream())
+            {
+                image.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                new TransWebServiceSoapClient().UploadFile(UserLoginInfo.CurrentUserInfo.EncryptStr, shown[0], Convert.ToBase64String(png.ToArray()));
+            }
+            var pic = new ProcessCardPic(NewCard("YB-P3", string.Join(",", shown)));
+            pic.Show();
+            AddPicture(pic, "added.jpg");
+            var box = Find<PictureBox>(pic, "pictureBox1");
+            for (int i = 0; i < 400 && box.ImageLocation == null; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            Assert.EndsWith(shown[0], box.ImageLocation);
+            pic.Dispose();
+
+            var early = new ProcessCardPic(NewCard("YB-P4", string.Join(",", closed)));
+            early.Show();
+            early.Dispose();
+            for (int i = 0; i < 400 && LoggedDownloadErrors() == errors; i++)
+            {
+                Thread.Sleep(50);
+            }
+            Assert.True(File.Exists(Downloads + closed.Last()));
+            Assert.Equal(errors + 1, LoggedDownloadErrors());
+            foreach (string name in shown.Concat(closed))
+                File.Delete(Downloads + name);
         }
 
         [Fact]
