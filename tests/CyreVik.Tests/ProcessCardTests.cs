@@ -147,6 +147,8 @@ namespace CyreVik.Tests
             Assert.Equal(names, server.Table("processcardpics").Select("keyId=" + keyId).Select(r => r["filePath"].ToString()));
             Assert.Equal("2", Find<Label>(pic, "label2").Text);
             pic.Dispose();
+            foreach (string name in names)
+                File.Delete(Downloads + name);
         }
 
         [Fact]
