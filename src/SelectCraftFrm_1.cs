@@ -295,9 +295,8 @@ namespace CyreVik
                         break;
                     }
                 }
-                // The lookup compares by code, but Remove compares by reference, and scc is a new
-                // object.
-                if (tag == 1) listCraftCode.Remove(scc);
+                // Removed by code, as the lookup compares: scc is a new object.
+                if (tag == 1) listCraftCode.RemoveAll(p => p.CraftCode == name);
                 foreach (ListViewItem lvi in listView1.Items)
                 {
                     if (lvi.Name.Equals(name))
