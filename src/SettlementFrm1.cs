@@ -155,18 +155,12 @@ namespace CyreVik
                 if (sYM.Contains("-"))
                 {
                     string[] arrDate = sYM.Split('-');
-                    int iYM = 0, iM = 0;
-                    try
-                    {
-                        iYM = int.Parse(arrDate[0]);
-                        iM = int.Parse(arrDate[1]);
-                    }
-                    catch
+                    if (!int.TryParse(arrDate[0], out int iYM) || !int.TryParse(arrDate[1], out int iM))
                     {
                         MessageBox.Show("结账年月的格式不对，请检查，形如：2021-09");
                         return;
                     }
-                    if (iYM < 2000 || iYM > DateTime.Now.Year && (iYM > DateTime.Now.AddMonths(3).Year || iM > DateTime.Now.AddMonths(3).Month))
+                    if (iYM < 2000 || BeyondOfferedMonths(iYM, iM))
                     {
                         MessageBox.Show("结账年月的格式不对，请检查，形如：2021-09");
                         return;
@@ -344,18 +338,12 @@ namespace CyreVik
                 if (sYM.Contains("-"))
                 {
                     string[] arrDate = sYM.Split('-');
-                    int iYM = 0, iM = 0;
-                    try
-                    {
-                        iYM = int.Parse(arrDate[0]);
-                        iM = int.Parse(arrDate[1]);
-                    }
-                    catch
+                    if (!int.TryParse(arrDate[0], out int iYM) || !int.TryParse(arrDate[1], out int iM))
                     {
                         MessageBox.Show("结账年月的格式不对，请检查，形如：2021-09");
                         return;
                     }
-                    if (iYM < 2000 || iYM > DateTime.Now.Year && (iYM > DateTime.Now.AddMonths(3).Year || iM > DateTime.Now.AddMonths(3).Month))
+                    if (iYM < 2000 || BeyondOfferedMonths(iYM, iM))
                     {
                         MessageBox.Show("结账年月的格式不对，请检查，形如：2021-09");
                         return;
@@ -759,7 +747,7 @@ namespace CyreVik
                 string[] arrDate = sValue.Split('-');
                 int iYM = int.Parse(arrDate[0]);
                 int iM = int.Parse(arrDate[1]);
-                if (iYM < 2000 || iYM > DateTime.Now.Year && (iYM > DateTime.Now.AddMonths(3).Year || iM > DateTime.Now.AddMonths(3).Month))
+                if (iYM < 2000 || BeyondOfferedMonths(iYM, iM))
                 {
                     MessageBox.Show("1结账年月的格式不对，请检查，形如：2021-09");
                     return;
@@ -1085,6 +1073,14 @@ namespace CyreVik
             }
         }
         /// <summary>
+        /// A billing month of next year past the last one GetYMMethod offers (three months ahead).
+        /// </summary>
+        private static bool BeyondOfferedMonths(int iYM, int iM)
+        {
+            DateTime dtLast = DateTime.Now.AddMonths(3);
+            return iYM > DateTime.Now.Year && (iYM > dtLast.Year || iM > dtLast.Month);
+        }
+        /// <summary>
         /// An empty month passes the checks and is still sent to the service. Any other value must
         /// contain "-", have a year from 2000 to the current year or the months of the next year that
         /// GetYMMethod offers, and a month from 0 to 12.
@@ -1104,7 +1100,7 @@ namespace CyreVik
                     string[] arrDate = sYM.Split('-');
                     int iYM = int.Parse(arrDate[0]);
                     int iM = int.Parse(arrDate[1]);
-                    if (iYM < 2000 || iYM > DateTime.Now.Year && (iYM > DateTime.Now.AddMonths(3).Year || iM > DateTime.Now.AddMonths(3).Month))
+                    if (iYM < 2000 || BeyondOfferedMonths(iYM, iM))
                     {
                         MessageBox.Show("结账年月的格式不对，请检查，形如：2021-09");
                         return;
